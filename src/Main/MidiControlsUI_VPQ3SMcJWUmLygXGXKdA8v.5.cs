@@ -1,0 +1,53 @@
+namespace _LorroZa4MRSMCreatorM1_5_5_.Main
+{
+    public sealed partial class MidiControlsUI_VPQ3SMcJWUmLygXGXKdA8v : global::VL.Core.PatchedObject<MidiControlsUI_VPQ3SMcJWUmLygXGXKdA8v>, global::System.IDisposable
+    {
+        protected override global::VL.Core.IVLObject __With__(global::System.Collections.Generic.IReadOnlyDictionary<string, object> values)
+            => __WITH__(
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::VL.Lib.Collections.Spread<int>>(values, "__slot_MImTTW6nc5gO4CkMSW6AcD", ref __slot_MImTTW6nc5gO4CkMSW6AcD),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>(values, "__slot_JZUDwBweliGOW2IK0XmRQN", ref __slot_JZUDwBweliGOW2IK0XmRQN),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>(values, "Output", ref Output),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(values, "txtStylerule", ref txtStylerule),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>(values, "LocalStyleRules", ref LocalStyleRules),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Color4>>(values, "GradientColors", ref GradientColors),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Text_UNYsS3dTHuoMNQLdalx4Y4>(values, "__p_SkDUW68mqPqLYmwPY2TzYc", ref __p_SkDUW68mqPqLYmwPY2TzYc),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<string>>(values, "__p_Ao1EPXlas2mMuwYyy07gQU", ref __p_Ao1EPXlas2mMuwYyy07gQU),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr>(values, "__p_NLgbzqqfEncNMRpnoS6psc", ref __p_NLgbzqqfEncNMRpnoS6psc),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::VL.Lib.Collections.Spread<int>>(values, "__cp_Mh6zDdyvLLrPLMAKrdtnbD", ref __cp_Mh6zDdyvLLrPLMAKrdtnbD),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt>(values, "__p_T76xFgf73OzNdYhIuRC6WF", ref __p_T76xFgf73OzNdYhIuRC6WF),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_FYxb6jIhFIkQds4Htg9s7p<int>>(values, "__p_QuRCDNO2tykNV9FHcGQHTf", ref __p_QuRCDNO2tykNV9FHcGQHTf),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Elementa_Widget_IntegerUpDown_.Elementa.Widget.IntegerUpDown_EQeMZPEPS1FNW749iyHa7m>(values, "__p_BmSLVDeRktcPtoXVz6QPHt", ref __p_BmSLVDeRktcPtoXVz6QPHt),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Elementa_Widget_IntegerUpDown_.Elementa.Widget.IntegerUpDown_EQeMZPEPS1FNW749iyHa7m>(values, "__p_VrH2JsMCjiLPtmRfovrlK7", ref __p_VrH2JsMCjiLPtmRfovrlK7),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Elementa_Widget_IntegerUpDown_.Elementa.Widget.IntegerUpDown_EQeMZPEPS1FNW749iyHa7m>(values, "__p_JQtZnYB4ZWENPHh4TmjOMn", ref __p_JQtZnYB4ZWENPHh4TmjOMn),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>(values, "__p_IdPvRVA7tuvNmNdmpydAHW", ref __p_IdPvRVA7tuvNmNdmpydAHW),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt>(values, "__p_TPCo1egAtlkLtIVoPx3pOl", ref __p_TPCo1egAtlkLtIVoPx3pOl),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_FYxb6jIhFIkQds4Htg9s7p<int>>(values, "__p_I9YVEaLIMq5N64RCgAsv79", ref __p_I9YVEaLIMq5N64RCgAsv79),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Elementa_Widget_IntegerUpDown_.Elementa.Widget.IntegerUpDown_EQeMZPEPS1FNW749iyHa7m>(values, "__p_Jhc0mya6yOEQHsLNjMPKYp", ref __p_Jhc0mya6yOEQHsLNjMPKYp),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Elementa_Widget_IntegerUpDown_.Elementa.Widget.IntegerUpDown_EQeMZPEPS1FNW749iyHa7m>(values, "__p_RJPCdSmBHLnK9kQ219epnh", ref __p_RJPCdSmBHLnK9kQ219epnh),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Elementa_Widget_IntegerUpDown_.Elementa.Widget.IntegerUpDown_EQeMZPEPS1FNW749iyHa7m>(values, "__p_LyHtIYt4h6hPSl6UPnAEpJ", ref __p_LyHtIYt4h6hPSl6UPnAEpJ),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>(values, "__p_BgFClAsQ1IJNnM56DKU6lY", ref __p_BgFClAsQ1IJNnM56DKU6lY),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>(values, "__p_Cw5fAdeCiEUMZ6NbhpdBm8", ref __p_Cw5fAdeCiEUMZ6NbhpdBm8),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::VL.Lib.Collections.Spread<int>>(values, "__pin_group_Input_In_OTJcOjhma5ZMl2x88rdCwA", ref __pin_group_Input_In_OTJcOjhma5ZMl2x88rdCwA),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::VL.Lib.Collections.Spread<int>>(values, "__pin_group_Input_In_UOTbPlzvAguLN4QvpYEQ0q", ref __pin_group_Input_In_UOTbPlzvAguLN4QvpYEQ0q),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::VL.Lib.Collections.Spread<global::System.Collections.Generic.IEnumerable<int>>>(values, "__pin_group_Input_In_KHjNRHVtUVdLhGcD83Djg0", ref __pin_group_Input_In_KHjNRHVtUVdLhGcD83Djg0),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::VL.Lib.Collections.Spread<float>>(values, "__cp_NG1h8jqVT1SMne72XzAle6", ref __cp_NG1h8jqVT1SMne72XzAle6),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Elementa_Component_ScrollableValue_.Elementa.Component.ScrollableValue_C>(values, "__p_Pmn6zsM9FtyO167PljDzvN", ref __p_Pmn6zsM9FtyO167PljDzvN),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>(values, "__pin_group_Component_In_QuRCDNO2tykNV9FHcGQHTf", ref __pin_group_Component_In_QuRCDNO2tykNV9FHcGQHTf),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>>(values, "__pin_group_Input_In_SOFd1GniV4ALXqj9kqmWF7", ref __pin_group_Input_In_SOFd1GniV4ALXqj9kqmWF7),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Elementa_Component_ScrollableValue_.Elementa.Component.ScrollableValue_C>(values, "__p_F1mN9Uw5J8gQX4rlB8E45K", ref __p_F1mN9Uw5J8gQX4rlB8E45K),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>(values, "__pin_group_Component_In_I9YVEaLIMq5N64RCgAsv79", ref __pin_group_Component_In_I9YVEaLIMq5N64RCgAsv79),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>>(values, "__pin_group_Input_In_Lpud9aPtLMzPydn5FmHsU1", ref __pin_group_Input_In_Lpud9aPtLMzPydn5FmHsU1),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>(values, "__p_PKMs0VWNaraMEWe2rsQP4J", ref __p_PKMs0VWNaraMEWe2rsQP4J),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Text_UNYsS3dTHuoMNQLdalx4Y4>(values, "__p_Sy7aGzzeBUHMi0Ujpg8eIf", ref __p_Sy7aGzzeBUHMi0Ujpg8eIf),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Text_UNYsS3dTHuoMNQLdalx4Y4>(values, "__p_ARZNGWUl81qOBPMNvW6jMT", ref __p_ARZNGWUl81qOBPMNvW6jMT),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Text_UNYsS3dTHuoMNQLdalx4Y4>(values, "__p_MncuBTKmUTVNDHVVzi806l", ref __p_MncuBTKmUTVNDHVVzi806l),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Text_UNYsS3dTHuoMNQLdalx4Y4>(values, "__p_J3rwCXJT1klNwJ2EeqQNIZ", ref __p_J3rwCXJT1klNwJ2EeqQNIZ),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Text_UNYsS3dTHuoMNQLdalx4Y4>(values, "__p_VmSXS5er8UTQbwMlFBsprP", ref __p_VmSXS5er8UTQbwMlFBsprP),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Text_UNYsS3dTHuoMNQLdalx4Y4>(values, "__p_UbE6dW3s5snQAI3b10sM4v", ref __p_UbE6dW3s5snQAI3b10sM4v),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Text_UNYsS3dTHuoMNQLdalx4Y4>(values, "__p_DLGXWrCMuJJPSwmaUtYqHB", ref __p_DLGXWrCMuJJPSwmaUtYqHB),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Text_UNYsS3dTHuoMNQLdalx4Y4>(values, "__p_MnzfRyy7PueMW7EJkHr4WW", ref __p_MnzfRyy7PueMW7EJkHr4WW),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>>(values, "__pin_group_Input_In_KNBuHvDm5KSMmuri0pXi4i", ref __pin_group_Input_In_KNBuHvDm5KSMmuri0pXi4i),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>>(values, "__pin_group_Input_In_L6mwZP4OsyPPhijUvLq3WO", ref __pin_group_Input_In_L6mwZP4OsyPPhijUvLq3WO)
+            );
+    }
+}
