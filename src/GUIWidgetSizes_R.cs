@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
-using System.Collections.Immutable;
 using System.Runtime.CompilerServices;
 using VL.AppServices;
 using VL.Core;
-using VL.Core.Diagnostics;
-using VL.Lib.Basics.Resources;
 
 namespace _LorroZa4MRSMCreatorM1_5_5_
 {

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Numerics;
 using VL.Core;
 using VL.Lib.Animation;
-using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 using VL.Lib.Reactive;
 
@@ -13,7 +12,6 @@ namespace _LorroZa4MRSMCreatorM1_5_5_
 using Stride.Core.Mathematics;
 using _CoreLibBasics_;
 using VL.Lib.IO;
-using VL.IO.Midi;
 using _CoreLibBasics_.Control;
     namespace __auto
     {

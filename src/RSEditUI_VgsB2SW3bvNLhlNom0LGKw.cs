@@ -1,10 +1,7 @@
 using System;
-using System.Collections.Immutable;
 using System.Runtime.CompilerServices;
 using VL.AppServices;
 using VL.Core;
-using VL.Core.Diagnostics;
-using VL.Lib.Basics.Resources;
 
 namespace _LorroZa4MRSMCreatorM1_5_5_
 {

@@ -3,7 +3,6 @@ using System.Reactive;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using VL.Core;
-using VL.Lib.Basics.Resources;
 using SkiaSharp;
 using Stride.Core.Mathematics;
 using VL.Skia;
@@ -12,7 +11,6 @@ using VL.Skia;
 
 namespace _LorroZa4MRSMCreatorM1_5_5_.Main
 {
-    [Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 2777u, DocumentId = "Hr22PSOYeyMOmsgBMJhCM0", PersistentId = "QhpXtm2oMYqMlEjIX01I4c", Name = "DrawSpectro")]
     [VL.Core.CompilerServices.NameAttribute(@"DrawSpectro")]
     [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Hidden)]

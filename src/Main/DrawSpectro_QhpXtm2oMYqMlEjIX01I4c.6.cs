@@ -1,7 +1,6 @@
 using System;
 using VL.Lib.Collections;
 using VL.Core;
-using VL.Core.Diagnostics;
 
 namespace _LorroZa4MRSMCreatorM1_5_5_.Main
 {

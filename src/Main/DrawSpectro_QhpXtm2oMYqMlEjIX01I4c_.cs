@@ -1,10 +1,7 @@
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Lib.Basics.Imaging;
-using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 using VL.Lib.IO;
-using VL.Lib.IO.Notifications;
 using VL.Lib.Mathematics;
 
 // GENERATED CODE - DON'T EDIT!

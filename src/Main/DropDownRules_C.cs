@@ -12,13 +12,10 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
   using Stride.Core.Mathematics;
   using VL.Core;
   using VL.Core.CompilerServices;
-  using VL.Core.Reactive;
-  using VL.Core.Utils.CollectionBuilders;
+  using static VL.Core.Utils.CollectionBuilders;
   using VL.Lib.Animation;
-  using VL.Lib.Basics.Imaging;
   using VL.Lib.Collections;
   using static VL.Core.AppHost;
-  using static VL.Core.Utils.CollectionBuilders.CollectionBuilderFactory;
   using static VL.AppServices.CompilationHelper;
   
   [VL.Core.CompilerServices.NameAttribute("DropDownRules")]
@@ -266,7 +263,7 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
       // Order matters: the normal rule goes first and the hover rule second. Both set the same
       // three properties, so with later rules applied over earlier ones the hovered item shows
       // text size 0.12 instead of 0.1, the brighter colour and padding 0.09 instead of 0.1.
-      SpreadBuilder<_VL_Elementa_Core_.Elementa.Component.StyleRule_Spectral_R> __tmp_local_var_id_44__ = GetBuilder<StyleRule_Spectral_R>(default, 2);
+      SpreadBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R> __tmp_local_var_id_44__ = GetBuilder<StyleRule_Spectral_R>(default, 2);
       __tmp_local_var_id_44__.Add(__tmp_local_var_id_23__);
       __tmp_local_var_id_44__.Add(__tmp_local_var_id_43__);
       Spread<StyleRule_Spectral_R> __tmp_local_var_id_45__ = __tmp_local_var_id_44__.Commit();__pin_group_Style_Rule_In_HyL0omhzQupM2JyQyPmCWq = __tmp_local_var_id_45__;

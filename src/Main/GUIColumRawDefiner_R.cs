@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using VL.Core;
-using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 using Stride.Core.Mathematics;
 

@@ -12,7 +12,6 @@
    using VL.Core;
    
    
-   using VL.Lib.Basics.Resources;
    
    namespace _LorroZa4MRSMCreatorM1_5_5_.Main
    {

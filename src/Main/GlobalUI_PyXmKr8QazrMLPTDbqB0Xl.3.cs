@@ -16,7 +16,7 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
             // Every SetPositionSize and Set* call returns the updated widget and it is assigned
             // back. Dropping one of these assignments would leave later calls working on the
             // earlier value.
-            __analyzedPin13_C_HsrSbS0xkKQOn9wLYhuFSI = __analyzedPin13_C_HsrSbS0xkKQOn9wLYhuFSI /* (VL.Elementa.Widget.Image) */.SetPositionSize(this.__slot_Ey0mhO1q89YM4upejnIGf4, this.__slot_OU7FAAtnMxfP1QJYT5bJta, this.__v_GcRI8BdYcxGMw6x0IjXXyE);
+            __analyzedPin13_C_HsrSbS0xkKQOn9wLYhuFSI = __analyzedPin13_C_HsrSbS0xkKQOn9wLYhuFSI /* (VL.Elementa.Widget.Image) */.SetPositionSize(__slot_Ey0mhO1q89YM4upejnIGf4, __slot_OU7FAAtnMxfP1QJYT5bJta, __v_GcRI8BdYcxGMw6x0IjXXyE);
             _VL_Skia_.Graphics.Skia.IO.ImageReader_UC1s8DxbdtUNPDaHW24IK1 __analyzedPin1_C_EXl0bLbd2maNmzrSuVtnAS = _VL_Skia_.Graphics.Skia.IO.ImageReader_UC1s8DxbdtUNPDaHW24IK1.Create(Node_Context.CreateSubContext("Hr22PSOYeyMOmsgBMJhCM0", "EXg9mLvq6ojIfbvSpLmlQD"));
             _VL_Elementa_Component_Selectable_.Elementa.Component.Selectable_C __analyzedPin3_C_KEI8RqC1Yi5PScImKAK2x9 = _VL_Elementa_Component_Selectable_.Elementa.Component.Selectable_C.Create(Node_Context.CreateSubContext("Hr22PSOYeyMOmsgBMJhCM0", "KEZ0CjT2Xj0UCmTiSPI7f0"));
             // The image's component spread always has two slots. The first is the Selectable
@@ -39,19 +39,19 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
             _VL_Elementa_Core_.Elementa.Core.IElementum_I __Slot18_Element = __analyzedPin14_Out__;
             _VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8 __analyzedPin18_C_Q6nBOnUnrKBPkNiBqaREBc = _VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8.Create(Node_Context.CreateSubContext("Hr22PSOYeyMOmsgBMJhCM0", "Q6jHZiNmoLSAgOwNzpSORk"));
             _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM __analyzedPin20_C_RqAHXCOD9voOvM0cQaolmG = _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM.Create(Node_Context.CreateSubContext("Hr22PSOYeyMOmsgBMJhCM0", "RqMXQUPI2mvXeS5sZsbunH"));
-            __analyzedPin20_C_RqAHXCOD9voOvM0cQaolmG = __analyzedPin20_C_RqAHXCOD9voOvM0cQaolmG /* (VL.Elementa.Widget.Rectangle) */.SetPositionSize(this.__slot_SDB0w2aadsgNTioACeGAOJ, this.__slot_C5dRmwEdwqHNiGs8CsY1yf, this.__v_BwcJrYyUuLeLycvGogaS9H);
+            __analyzedPin20_C_RqAHXCOD9voOvM0cQaolmG = __analyzedPin20_C_RqAHXCOD9voOvM0cQaolmG /* (VL.Elementa.Widget.Rectangle) */.SetPositionSize(__slot_SDB0w2aadsgNTioACeGAOJ, __slot_C5dRmwEdwqHNiGs8CsY1yf, __v_BwcJrYyUuLeLycvGogaS9H);
             _VL_Elementa_Core_.Elementa.Core.IElementum_I __analyzedPin23_Out__;
             __analyzedPin20_C_RqAHXCOD9voOvM0cQaolmG = __analyzedPin20_C_RqAHXCOD9voOvM0cQaolmG /* (VL.Elementa.Widget.Rectangle) */.GetWidget(out __analyzedPin23_Out__);
             _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Text_UNYsS3dTHuoMNQLdalx4Y4 __analyzedPin21_C_N5LVuqKKmbUO27SbhNVGTF = _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Text_UNYsS3dTHuoMNQLdalx4Y4.Create(Node_Context.CreateSubContext("Hr22PSOYeyMOmsgBMJhCM0", "N5TYsfTWcvMB29FmdSUHGJ"));
-            __analyzedPin21_C_N5LVuqKKmbUO27SbhNVGTF = __analyzedPin21_C_N5LVuqKKmbUO27SbhNVGTF /* (VL.Elementa.Widget.Text) */.SetPositionSize(this.__slot_JuS8KRqRut5NaulG1UHcKB, this.__v_MPI0FQtGEmdMj09iGLaGIJ, this.__v_QGrqoUuWAvyMSAqzxE2NOx);
+            __analyzedPin21_C_N5LVuqKKmbUO27SbhNVGTF = __analyzedPin21_C_N5LVuqKKmbUO27SbhNVGTF /* (VL.Elementa.Widget.Text) */.SetPositionSize(__slot_JuS8KRqRut5NaulG1UHcKB, __v_MPI0FQtGEmdMj09iGLaGIJ, __v_QGrqoUuWAvyMSAqzxE2NOx);
             bool __MethodSlot13_IOBox_Input_Default = false;
             // False is passed as the second argument to SetTextAttributes. The same literal is
             // used for every Text widget in this method.
-            __analyzedPin21_C_N5LVuqKKmbUO27SbhNVGTF = __analyzedPin21_C_N5LVuqKKmbUO27SbhNVGTF /* (VL.Elementa.Widget.Text) */.SetTextAttributes(this.__slot_UwUHzwdIXpzPsA5MQQ0wMJ, __MethodSlot13_IOBox_Input_Default);
+            __analyzedPin21_C_N5LVuqKKmbUO27SbhNVGTF = __analyzedPin21_C_N5LVuqKKmbUO27SbhNVGTF /* (VL.Elementa.Widget.Text) */.SetTextAttributes(__slot_UwUHzwdIXpzPsA5MQQ0wMJ, __MethodSlot13_IOBox_Input_Default);
             _VL_Elementa_Core_.Elementa.Core.IElementum_I __analyzedPin27_Out__;
             __analyzedPin21_C_N5LVuqKKmbUO27SbhNVGTF = __analyzedPin21_C_N5LVuqKKmbUO27SbhNVGTF /* (VL.Elementa.Widget.Text) */.GetWidget(out __analyzedPin27_Out__);
             _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM __analyzedPin24_C_F2ongoODrBQNMFBQ586L5c = _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM.Create(Node_Context.CreateSubContext("Hr22PSOYeyMOmsgBMJhCM0", "F2djytOTxHNYBWZK563S6a"));
-            __analyzedPin24_C_F2ongoODrBQNMFBQ586L5c = __analyzedPin24_C_F2ongoODrBQNMFBQ586L5c /* (VL.Elementa.Widget.Rectangle) */.SetPositionSize(this.__slot_JrOP1Bl69l4MWq1yoyYmoq, this.__slot_Hrkv8Hj4YcRNKFiMQ4iHWG, this.__v_O0htrA2B5HdL4dYQQEJcf3);
+            __analyzedPin24_C_F2ongoODrBQNMFBQ586L5c = __analyzedPin24_C_F2ongoODrBQNMFBQ586L5c /* (VL.Elementa.Widget.Rectangle) */.SetPositionSize(__slot_JrOP1Bl69l4MWq1yoyYmoq, __slot_Hrkv8Hj4YcRNKFiMQ4iHWG, __v_O0htrA2B5HdL4dYQQEJcf3);
             _VL_Elementa_Core_.Elementa.Core.IElementum_I __analyzedPin30_Out__;
             __analyzedPin24_C_F2ongoODrBQNMFBQ586L5c = __analyzedPin24_C_F2ongoODrBQNMFBQ586L5c /* (VL.Elementa.Widget.Rectangle) */.GetWidget(out __analyzedPin30_Out__);
             // Holds the rectangle, text and rectangle in that order. The Add order is the
@@ -71,56 +71,56 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
             __analyzedPin18_C_Q6nBOnUnrKBPkNiBqaREBc = __analyzedPin18_C_Q6nBOnUnrKBPkNiBqaREBc /* (VL.Elementa.Layout.Group) */.GetElementum(out __analyzedPin19_Out__);
             _VL_Elementa_Core_.Elementa.Core.IElementum_I __Slot14_Element = __analyzedPin19_Out__;
             _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Text_UNYsS3dTHuoMNQLdalx4Y4 __analyzedPin28_C_IRVHmDop38RLWQpHjoFZaA = _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Text_UNYsS3dTHuoMNQLdalx4Y4.Create(Node_Context.CreateSubContext("Hr22PSOYeyMOmsgBMJhCM0", "IRNNnRdh69VDGQaCepARjZ"));
-            __analyzedPin28_C_IRVHmDop38RLWQpHjoFZaA = __analyzedPin28_C_IRVHmDop38RLWQpHjoFZaA /* (VL.Elementa.Widget.Text) */.SetPositionSize(this.__slot_Q39zCX7sVjPLfb0wJvJw7d, this.__slot_OEBToqTdp6LMxkmcpS4i2D, this.__v_D2O1FsaqCLAN6CyOGOv7r4);
+            __analyzedPin28_C_IRVHmDop38RLWQpHjoFZaA = __analyzedPin28_C_IRVHmDop38RLWQpHjoFZaA /* (VL.Elementa.Widget.Text) */.SetPositionSize(__slot_Q39zCX7sVjPLfb0wJvJw7d, __slot_OEBToqTdp6LMxkmcpS4i2D, __v_D2O1FsaqCLAN6CyOGOv7r4);
             bool __MethodSlot34_IOBox_Input_Default = false;
-            __analyzedPin28_C_IRVHmDop38RLWQpHjoFZaA = __analyzedPin28_C_IRVHmDop38RLWQpHjoFZaA /* (VL.Elementa.Widget.Text) */.SetTextAttributes(this.__slot_IsMjIqzGVsMLd9fPANbhxG, __MethodSlot34_IOBox_Input_Default);
+            __analyzedPin28_C_IRVHmDop38RLWQpHjoFZaA = __analyzedPin28_C_IRVHmDop38RLWQpHjoFZaA /* (VL.Elementa.Widget.Text) */.SetTextAttributes(__slot_IsMjIqzGVsMLd9fPANbhxG, __MethodSlot34_IOBox_Input_Default);
             _VL_Elementa_Core_.Elementa.Core.IElementum_I __analyzedPin36_Out__;
             __analyzedPin28_C_IRVHmDop38RLWQpHjoFZaA = __analyzedPin28_C_IRVHmDop38RLWQpHjoFZaA /* (VL.Elementa.Widget.Text) */.GetWidget(out __analyzedPin36_Out__);
             _VL_Elementa_Core_.Elementa.Core.IElementum_I __Slot35_Element = __analyzedPin36_Out__;
             _VL_Elementa_Widget_PathDialog_.Elementa.Widget.PathDialog_OOzuo9zQlCtM4QzFUfgTJt __analyzedPin1_C_AfpzGYBqnQNO21JeIUAFQI = _VL_Elementa_Widget_PathDialog_.Elementa.Widget.PathDialog_OOzuo9zQlCtM4QzFUfgTJt.Create(Node_Context.CreateSubContext("Hr22PSOYeyMOmsgBMJhCM0", "AfpzGYBqnQNO21JeIUAFQI"));
-            __analyzedPin1_C_AfpzGYBqnQNO21JeIUAFQI = __analyzedPin1_C_AfpzGYBqnQNO21JeIUAFQI /* (VL.Elementa.Widget.PathDialog) */.SetPositionSize(this.__slot_SYE3BrHD34rL1Py7a370Ff, this.__slot_CsZyNExxn3YNjjP3KyS8Tj, this.__v_U9rjbHoM99POpShZdZNWrl);
+            __analyzedPin1_C_AfpzGYBqnQNO21JeIUAFQI = __analyzedPin1_C_AfpzGYBqnQNO21JeIUAFQI /* (VL.Elementa.Widget.PathDialog) */.SetPositionSize(__slot_SYE3BrHD34rL1Py7a370Ff, __slot_CsZyNExxn3YNjjP3KyS8Tj, __v_U9rjbHoM99POpShZdZNWrl);
             // Created with a value taken from a field of type Path. It is stored in a field for
             // use outside this method, as is the OnOpen node on the next line.
-            _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<global::VL.Lib.IO.Path> __analyzedPin3_C_BYRxNcT1QFFM1Lou9vKxKh = _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<global::VL.Lib.IO.Path>.Create(Node_Context.CreateSubContext("Hr22PSOYeyMOmsgBMJhCM0", "BYOtShE0WCKH9Ysh0lIqHv"), this.__v_QhSfNoej2k2MWt52XkJaOY);
+            _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<global::VL.Lib.IO.Path> __analyzedPin3_C_BYRxNcT1QFFM1Lou9vKxKh = _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<global::VL.Lib.IO.Path>.Create(Node_Context.CreateSubContext("Hr22PSOYeyMOmsgBMJhCM0", "BYOtShE0WCKH9Ysh0lIqHv"), __v_QhSfNoej2k2MWt52XkJaOY);
             _CoreLibBasics_.Control.OnOpen_FuW9Q3o4A1QLNwSJwTBGFz __analyzedPin17_C_UCDsmMOIYd9NRVIf7yLSW1 = _CoreLibBasics_.Control.OnOpen_FuW9Q3o4A1QLNwSJwTBGFz.Create(Node_Context.CreateSubContext("Hr22PSOYeyMOmsgBMJhCM0", "UCYahTJPLh2ZCQOm4oOMN1"));
             _VL_Elementa_Core_.Elementa.Core.IElementum_I __analyzedPin55_Out__;
             __analyzedPin1_C_AfpzGYBqnQNO21JeIUAFQI = __analyzedPin1_C_AfpzGYBqnQNO21JeIUAFQI /* (VL.Elementa.Widget.PathDialog) */.GetWidget(out __analyzedPin55_Out__);
             _VL_Elementa_Core_.Elementa.Core.IElementum_I __Slot54_Element = __analyzedPin55_Out__;
             _VL_Elementa_Widget_SaveDialog_.Elementa.Widget.SaveDialog_OOzuo9zQlCtM4QzFUfgTJt __analyzedPin71_C_TFNKmz09mRdQN2ZmZbqvjM = _VL_Elementa_Widget_SaveDialog_.Elementa.Widget.SaveDialog_OOzuo9zQlCtM4QzFUfgTJt.Create(Node_Context.CreateSubContext("Hr22PSOYeyMOmsgBMJhCM0", "TFJGcr73cIxXZ0NmDyjqaP"));
-            __analyzedPin71_C_TFNKmz09mRdQN2ZmZbqvjM = __analyzedPin71_C_TFNKmz09mRdQN2ZmZbqvjM /* (VL.Elementa.Widget.SaveDialog) */.SetPositionSize(this.__slot_NQjZsoEIh20L2yN0cjPPR5, this.__slot_P8vwHCcgD98P86C161yq6S, this.__v_LUyjnIcqHCDOtLXg5AyJBw);
+            __analyzedPin71_C_TFNKmz09mRdQN2ZmZbqvjM = __analyzedPin71_C_TFNKmz09mRdQN2ZmZbqvjM /* (VL.Elementa.Widget.SaveDialog) */.SetPositionSize(__slot_NQjZsoEIh20L2yN0cjPPR5, __slot_P8vwHCcgD98P86C161yq6S, __v_LUyjnIcqHCDOtLXg5AyJBw);
             _VL_Elementa_Core_.Elementa.Core.IElementum_I __analyzedPin76_Out__;
             __analyzedPin71_C_TFNKmz09mRdQN2ZmZbqvjM = __analyzedPin71_C_TFNKmz09mRdQN2ZmZbqvjM /* (VL.Elementa.Widget.SaveDialog) */.GetWidget(out __analyzedPin76_Out__);
             _VL_Elementa_Core_.Elementa.Core.IElementum_I __Slot75_Element = __analyzedPin76_Out__;
             _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM __analyzedPin72_C_MveIxAwrtwINFHg8uufoDL = _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM.Create(Node_Context.CreateSubContext("Hr22PSOYeyMOmsgBMJhCM0", "MveIxAwrtwINFHg8uufoDL"));
-            __analyzedPin72_C_MveIxAwrtwINFHg8uufoDL = __analyzedPin72_C_MveIxAwrtwINFHg8uufoDL /* (VL.Elementa.Widget.Rectangle) */.SetPositionSize(this.__slot_CZaX3x5cHJ1LD4poi6d5oX, this.__slot_UjzfixiohQcN2wyigkcOsU, this.__v_C6NncB0ibysMUS03Rtxq12);
+            __analyzedPin72_C_MveIxAwrtwINFHg8uufoDL = __analyzedPin72_C_MveIxAwrtwINFHg8uufoDL /* (VL.Elementa.Widget.Rectangle) */.SetPositionSize(__slot_CZaX3x5cHJ1LD4poi6d5oX, __slot_UjzfixiohQcN2wyigkcOsU, __v_C6NncB0ibysMUS03Rtxq12);
             _VL_Elementa_Core_.Elementa.Core.IElementum_I __analyzedPin78_Out__;
             __analyzedPin72_C_MveIxAwrtwINFHg8uufoDL = __analyzedPin72_C_MveIxAwrtwINFHg8uufoDL /* (VL.Elementa.Widget.Rectangle) */.GetWidget(out __analyzedPin78_Out__);
             _VL_Elementa_Core_.Elementa.Core.IElementum_I __Slot77_Element = __analyzedPin78_Out__;
             _VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G __analyzedPin84_C_NbicOGPuQHOQSgxQLejGhm = _VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G.Create(Node_Context.CreateSubContext("Hr22PSOYeyMOmsgBMJhCM0", "NbicOGPuQHOQSgxQLejGhm"));
-            __analyzedPin84_C_NbicOGPuQHOQSgxQLejGhm = __analyzedPin84_C_NbicOGPuQHOQSgxQLejGhm /* (VL.Elementa.Widget.Bang) */.SetPositionSize(this.__slot_GPu5og6xHTBLNG5rdYzVev, this.__slot_PfSAOCznBQvOZ6q1kqDEVP, this.__v_CpttZw6k1FCN47bmywxx2S);
+            __analyzedPin84_C_NbicOGPuQHOQSgxQLejGhm = __analyzedPin84_C_NbicOGPuQHOQSgxQLejGhm /* (VL.Elementa.Widget.Bang) */.SetPositionSize(__slot_GPu5og6xHTBLNG5rdYzVev, __slot_PfSAOCznBQvOZ6q1kqDEVP, __v_CpttZw6k1FCN47bmywxx2S);
             // The display text comes from a field, so the button label can be changed without
             // touching this method.
-            __analyzedPin84_C_NbicOGPuQHOQSgxQLejGhm = __analyzedPin84_C_NbicOGPuQHOQSgxQLejGhm.SetDisplayText(this.__slot_RSSKOdddoP9QHf59hFr7Wt);
+            __analyzedPin84_C_NbicOGPuQHOQSgxQLejGhm = __analyzedPin84_C_NbicOGPuQHOQSgxQLejGhm.SetDisplayText(__slot_RSSKOdddoP9QHf59hFr7Wt);
             _VL_Elementa_Core_.Elementa.Core.IElementum_I __analyzedPin93_Out__;
             __analyzedPin84_C_NbicOGPuQHOQSgxQLejGhm = __analyzedPin84_C_NbicOGPuQHOQSgxQLejGhm /* (VL.Elementa.Widget.Bang) */.GetOutput(out __analyzedPin93_Out__);
             _VL_Elementa_Core_.Elementa.Core.IElementum_I __Slot92_Element = __analyzedPin93_Out__;
             _VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G __analyzedPin81_C_Vfr46w39R5oNbEoZnL1gNR = _VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G.Create(Node_Context.CreateSubContext("Hr22PSOYeyMOmsgBMJhCM0", "Vfa55w54T1pYyCtCeY2nJD"));
             // This Bang uses the same size field as the first Bang and the first Toggle, so those
             // three share one size.
-            __analyzedPin81_C_Vfr46w39R5oNbEoZnL1gNR = __analyzedPin81_C_Vfr46w39R5oNbEoZnL1gNR /* (VL.Elementa.Widget.Bang) */.SetPositionSize(this.__slot_FcF61ziax3CLSn4bqHLqle, this.__slot_PfSAOCznBQvOZ6q1kqDEVP, this.__v_DK9BRYFezimLAs4yZKXQTH);
-            __analyzedPin81_C_Vfr46w39R5oNbEoZnL1gNR = __analyzedPin81_C_Vfr46w39R5oNbEoZnL1gNR.SetDisplayText(this.__slot_VjLsCjlPNlrQKRPJ4qKjMT);
+            __analyzedPin81_C_Vfr46w39R5oNbEoZnL1gNR = __analyzedPin81_C_Vfr46w39R5oNbEoZnL1gNR /* (VL.Elementa.Widget.Bang) */.SetPositionSize(__slot_FcF61ziax3CLSn4bqHLqle, __slot_PfSAOCznBQvOZ6q1kqDEVP, __v_DK9BRYFezimLAs4yZKXQTH);
+            __analyzedPin81_C_Vfr46w39R5oNbEoZnL1gNR = __analyzedPin81_C_Vfr46w39R5oNbEoZnL1gNR.SetDisplayText(__slot_VjLsCjlPNlrQKRPJ4qKjMT);
             _VL_Elementa_Core_.Elementa.Core.IElementum_I __analyzedPin99_Out__;
             __analyzedPin81_C_Vfr46w39R5oNbEoZnL1gNR = __analyzedPin81_C_Vfr46w39R5oNbEoZnL1gNR /* (VL.Elementa.Widget.Bang) */.GetOutput(out __analyzedPin99_Out__);
             _VL_Elementa_Core_.Elementa.Core.IElementum_I __Slot98_Element = __analyzedPin99_Out__;
             _VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8 __analyzedPin96_C_LdqJ6HZ7tDJQKOhq9oUVWW = _VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8.Create(Node_Context.CreateSubContext("Hr22PSOYeyMOmsgBMJhCM0", "LdaX8CD4jIOMXSws9dTNUF"));
             _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM __analyzedPin97_C_TXxEAc1v5paPSi1fhugJ1z = _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM.Create(Node_Context.CreateSubContext("Hr22PSOYeyMOmsgBMJhCM0", "TXrSOj1g2zrSGx8hyydZ0n"));
-            __analyzedPin97_C_TXxEAc1v5paPSi1fhugJ1z = __analyzedPin97_C_TXxEAc1v5paPSi1fhugJ1z /* (VL.Elementa.Widget.Rectangle) */.SetPositionSize(this.__slot_RElTREyYTR5QCkjHbwRcaC, this.__slot_HveoU4r3mkCPVUiZ8g5l2b, this.__v_IiXnvAkH4tzOK5nLM6yg54);
+            __analyzedPin97_C_TXxEAc1v5paPSi1fhugJ1z = __analyzedPin97_C_TXxEAc1v5paPSi1fhugJ1z /* (VL.Elementa.Widget.Rectangle) */.SetPositionSize(__slot_RElTREyYTR5QCkjHbwRcaC, __slot_HveoU4r3mkCPVUiZ8g5l2b, __v_IiXnvAkH4tzOK5nLM6yg54);
             _VL_Elementa_Core_.Elementa.Core.IElementum_I __analyzedPin103_Out__;
             __analyzedPin97_C_TXxEAc1v5paPSi1fhugJ1z = __analyzedPin97_C_TXxEAc1v5paPSi1fhugJ1z /* (VL.Elementa.Widget.Rectangle) */.GetWidget(out __analyzedPin103_Out__);
             _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Text_UNYsS3dTHuoMNQLdalx4Y4 __analyzedPin101_C_UmK5mX43f5QLmQZqnE39Cs = _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Text_UNYsS3dTHuoMNQLdalx4Y4.Create(Node_Context.CreateSubContext("Hr22PSOYeyMOmsgBMJhCM0", "UmR5gO88i8NFdIIxfK96Br"));
-            __analyzedPin101_C_UmK5mX43f5QLmQZqnE39Cs = __analyzedPin101_C_UmK5mX43f5QLmQZqnE39Cs /* (VL.Elementa.Widget.Text) */.SetPositionSize(this.__slot_NuTI6Al5mClNCabrmyHkIU, this.__v_GLWUNLG6VGUQNGpcDh9LpP, this.__v_VeJKhm0es9GQYDzaDKOWj3);
+            __analyzedPin101_C_UmK5mX43f5QLmQZqnE39Cs = __analyzedPin101_C_UmK5mX43f5QLmQZqnE39Cs /* (VL.Elementa.Widget.Text) */.SetPositionSize(__slot_NuTI6Al5mClNCabrmyHkIU, __v_GLWUNLG6VGUQNGpcDh9LpP, __v_VeJKhm0es9GQYDzaDKOWj3);
             bool __MethodSlot96_IOBox_Input_Default = false;
-            __analyzedPin101_C_UmK5mX43f5QLmQZqnE39Cs = __analyzedPin101_C_UmK5mX43f5QLmQZqnE39Cs /* (VL.Elementa.Widget.Text) */.SetTextAttributes(this.__slot_AgGFftrrNMuQMawYhNHtUU, __MethodSlot96_IOBox_Input_Default);
+            __analyzedPin101_C_UmK5mX43f5QLmQZqnE39Cs = __analyzedPin101_C_UmK5mX43f5QLmQZqnE39Cs /* (VL.Elementa.Widget.Text) */.SetTextAttributes(__slot_AgGFftrrNMuQMawYhNHtUU, __MethodSlot96_IOBox_Input_Default);
             _VL_Elementa_Core_.Elementa.Core.IElementum_I __analyzedPin107_Out__;
             __analyzedPin101_C_UmK5mX43f5QLmQZqnE39Cs = __analyzedPin101_C_UmK5mX43f5QLmQZqnE39Cs /* (VL.Elementa.Widget.Text) */.GetWidget(out __analyzedPin107_Out__);
             // This group holds two children, a background rectangle and a text, in that order.
@@ -147,19 +147,19 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
             __analyzedPin132_C_Dn5hMCS94goQPjlO7rIWJ6 = __analyzedPin132_C_Dn5hMCS94goQPjlO7rIWJ6 /* (VL.Elementa.Layout.Group) */.GetElementum(out __analyzedPin309_Out__);
             _VL_Elementa_Core_.Elementa.Core.IElementum_I __Slot42_Element = __analyzedPin309_Out__;
             _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr __analyzedPin129_C_QsyzIYM8ajKONCq8lJT8dl = _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr.Create(Node_Context.CreateSubContext("Hr22PSOYeyMOmsgBMJhCM0", "QsfhWHE5wmNVUXz2qUR2nl"));
-            __analyzedPin129_C_QsyzIYM8ajKONCq8lJT8dl = __analyzedPin129_C_QsyzIYM8ajKONCq8lJT8dl /* (VL.Elementa.Widget.Toggle) */.SetPositionSize(this.__slot_CLPUGYU6lwnMmnnhkJayVH, this.__slot_PfSAOCznBQvOZ6q1kqDEVP, this.__v_BnsIspKgnuGPdorXuGgjwQ);
-            __analyzedPin129_C_QsyzIYM8ajKONCq8lJT8dl = __analyzedPin129_C_QsyzIYM8ajKONCq8lJT8dl.SetDisplayText(this.__slot_EviECtF71tyNbAAE8AerSk);
+            __analyzedPin129_C_QsyzIYM8ajKONCq8lJT8dl = __analyzedPin129_C_QsyzIYM8ajKONCq8lJT8dl /* (VL.Elementa.Widget.Toggle) */.SetPositionSize(__slot_CLPUGYU6lwnMmnnhkJayVH, __slot_PfSAOCznBQvOZ6q1kqDEVP, __v_BnsIspKgnuGPdorXuGgjwQ);
+            __analyzedPin129_C_QsyzIYM8ajKONCq8lJT8dl = __analyzedPin129_C_QsyzIYM8ajKONCq8lJT8dl.SetDisplayText(__slot_EviECtF71tyNbAAE8AerSk);
             _VL_Elementa_Core_.Elementa.Core.IElementum_I __analyzedPin142_Out__;
             __analyzedPin129_C_QsyzIYM8ajKONCq8lJT8dl = __analyzedPin129_C_QsyzIYM8ajKONCq8lJT8dl /* (VL.Elementa.Widget.Toggle) */.GetOutput(out __analyzedPin142_Out__);
             _VL_Elementa_Core_.Elementa.Core.IElementum_I __Slot138_Element = __analyzedPin142_Out__;
             _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr __analyzedPin133_C_LwfdXP9FKInNRBBN2ey7uj = _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr.Create(Node_Context.CreateSubContext("Hr22PSOYeyMOmsgBMJhCM0", "LwrgTY7FENeXAZJF7lp3eg"));
-            __analyzedPin133_C_LwfdXP9FKInNRBBN2ey7uj = __analyzedPin133_C_LwfdXP9FKInNRBBN2ey7uj /* (VL.Elementa.Widget.Toggle) */.SetPositionSize(this.__slot_AAEWn83UN5wNUqoHaQ6fcR, this.__slot_Gbe0cucN0H0NJp8VlReAki, this.__v_P5GSLP5C6QcNUw8IChsMkB);
+            __analyzedPin133_C_LwfdXP9FKInNRBBN2ey7uj = __analyzedPin133_C_LwfdXP9FKInNRBBN2ey7uj /* (VL.Elementa.Widget.Toggle) */.SetPositionSize(__slot_AAEWn83UN5wNUqoHaQ6fcR, __slot_Gbe0cucN0H0NJp8VlReAki, __v_P5GSLP5C6QcNUw8IChsMkB);
             // The display text is set on a separate line with the cast comment, but otherwise
             // matches the other Toggle and Bang setups.
-            __analyzedPin133_C_LwfdXP9FKInNRBBN2ey7uj = __analyzedPin133_C_LwfdXP9FKInNRBBN2ey7uj /* (VL.Elementa.Widget.Toggle) */.SetDisplayText(this.__slot_EEEXvlcIawZQKzdwgUs4Om);
+            __analyzedPin133_C_LwfdXP9FKInNRBBN2ey7uj = __analyzedPin133_C_LwfdXP9FKInNRBBN2ey7uj /* (VL.Elementa.Widget.Toggle) */.SetDisplayText(__slot_EEEXvlcIawZQKzdwgUs4Om);
             _VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G __analyzedPin3_C_AGRgFGZwk6WQDTFcX6mEbP = _VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G.Create(Node_Context.CreateSubContext("Hr22PSOYeyMOmsgBMJhCM0", "AGQfAXJrx3APIRNxB2pIxU"));
-            __analyzedPin3_C_AGRgFGZwk6WQDTFcX6mEbP = __analyzedPin3_C_AGRgFGZwk6WQDTFcX6mEbP /* (VL.Elementa.Widget.Bang) */.SetPositionSize(this.__slot_BXXnGvzCKxJLHYj3vfZmuR, this.__v_OHFFFb826xSLVuStIgLC1B, this.__v_GTA9X2ywibaPCqT8tszVZl);
-            __analyzedPin3_C_AGRgFGZwk6WQDTFcX6mEbP = __analyzedPin3_C_AGRgFGZwk6WQDTFcX6mEbP /* (VL.Elementa.Widget.Bang) */.SetDisplayText(this.__slot_FFAnhpklIWXNB5gHxhCg4h);
+            __analyzedPin3_C_AGRgFGZwk6WQDTFcX6mEbP = __analyzedPin3_C_AGRgFGZwk6WQDTFcX6mEbP /* (VL.Elementa.Widget.Bang) */.SetPositionSize(__slot_BXXnGvzCKxJLHYj3vfZmuR, __v_OHFFFb826xSLVuStIgLC1B, __v_GTA9X2ywibaPCqT8tszVZl);
+            __analyzedPin3_C_AGRgFGZwk6WQDTFcX6mEbP = __analyzedPin3_C_AGRgFGZwk6WQDTFcX6mEbP /* (VL.Elementa.Widget.Bang) */.SetDisplayText(__slot_FFAnhpklIWXNB5gHxhCg4h);
             _VL_Elementa_Core_.Elementa.Core.IElementum_I __analyzedPin161_Out__;
             __analyzedPin3_C_AGRgFGZwk6WQDTFcX6mEbP = __analyzedPin3_C_AGRgFGZwk6WQDTFcX6mEbP /* (VL.Elementa.Widget.Bang) */.GetOutput(out __analyzedPin161_Out__);
             // The second Toggle's output is read only after the Bang above has been built. The
@@ -169,14 +169,14 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
             _VL_Elementa_Core_.Elementa.Core.IElementum_I __Slot136_Element = __analyzedPin137_Out__;
             _VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8 __analyzedPin139_C_UW5ef4awuTRLTLfFb3BBpQ = _VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8.Create(Node_Context.CreateSubContext("Hr22PSOYeyMOmsgBMJhCM0", "UW4vu7fxmFHPYZaEx6VCqD"));
             _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Text_UNYsS3dTHuoMNQLdalx4Y4 __analyzedPin109_C_IMXGs33qOcHLSRUtvE1OFt = _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Text_UNYsS3dTHuoMNQLdalx4Y4.Create(Node_Context.CreateSubContext("Hr22PSOYeyMOmsgBMJhCM0", "IMAVq73cQhDGJPXyjP2XJw"));
-            __analyzedPin109_C_IMXGs33qOcHLSRUtvE1OFt = __analyzedPin109_C_IMXGs33qOcHLSRUtvE1OFt /* (VL.Elementa.Widget.Text) */.SetPositionSize(this.__slot_OJm8u4M5xldPnepAxzXevu, this.__v_Lz2oMIlaVvPQDaS6gReuXZ, this.__v_CEv5rKzLaQqQU90IBAYZXk);
+            __analyzedPin109_C_IMXGs33qOcHLSRUtvE1OFt = __analyzedPin109_C_IMXGs33qOcHLSRUtvE1OFt /* (VL.Elementa.Widget.Text) */.SetPositionSize(__slot_OJm8u4M5xldPnepAxzXevu, __v_Lz2oMIlaVvPQDaS6gReuXZ, __v_CEv5rKzLaQqQU90IBAYZXk);
             bool __MethodSlot117_IOBox_Input_Default = false;
-            __analyzedPin109_C_IMXGs33qOcHLSRUtvE1OFt = __analyzedPin109_C_IMXGs33qOcHLSRUtvE1OFt /* (VL.Elementa.Widget.Text) */.SetTextAttributes(this.__slot_OqDDFaiQuzbPOzq0hsvUeU, __MethodSlot117_IOBox_Input_Default);
+            __analyzedPin109_C_IMXGs33qOcHLSRUtvE1OFt = __analyzedPin109_C_IMXGs33qOcHLSRUtvE1OFt /* (VL.Elementa.Widget.Text) */.SetTextAttributes(__slot_OqDDFaiQuzbPOzq0hsvUeU, __MethodSlot117_IOBox_Input_Default);
             _VL_Elementa_Core_.Elementa.Core.IElementum_I __analyzedPin117_Out__;
             __analyzedPin109_C_IMXGs33qOcHLSRUtvE1OFt = __analyzedPin109_C_IMXGs33qOcHLSRUtvE1OFt /* (VL.Elementa.Widget.Text) */.GetWidget(out __analyzedPin117_Out__);
             _VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G __analyzedPin113_C_O69MgYLVwvgPhK1AMRNlTh = _VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G.Create(Node_Context.CreateSubContext("Hr22PSOYeyMOmsgBMJhCM0", "O63MhQVDzxyReJ0IFMOkHf"));
-            __analyzedPin113_C_O69MgYLVwvgPhK1AMRNlTh = __analyzedPin113_C_O69MgYLVwvgPhK1AMRNlTh /* (VL.Elementa.Widget.Bang) */.SetPositionSize(this.__slot_BZTnkH81xPpNZf1rg2AEeV, this.__v_RXvainKtoPnO9ag3IFGYvb, this.__v_M2mOlYuK9W0QUs8BFaddxI);
-            __analyzedPin113_C_O69MgYLVwvgPhK1AMRNlTh = __analyzedPin113_C_O69MgYLVwvgPhK1AMRNlTh.SetDisplayText(this.__slot_KZ704mWz0WXLcFmenw7ImL);
+            __analyzedPin113_C_O69MgYLVwvgPhK1AMRNlTh = __analyzedPin113_C_O69MgYLVwvgPhK1AMRNlTh /* (VL.Elementa.Widget.Bang) */.SetPositionSize(__slot_BZTnkH81xPpNZf1rg2AEeV, __v_RXvainKtoPnO9ag3IFGYvb, __v_M2mOlYuK9W0QUs8BFaddxI);
+            __analyzedPin113_C_O69MgYLVwvgPhK1AMRNlTh = __analyzedPin113_C_O69MgYLVwvgPhK1AMRNlTh.SetDisplayText(__slot_KZ704mWz0WXLcFmenw7ImL);
             _VL_Elementa_Core_.Elementa.Core.IElementum_I __analyzedPin122_Out__;
             __analyzedPin113_C_O69MgYLVwvgPhK1AMRNlTh = __analyzedPin113_C_O69MgYLVwvgPhK1AMRNlTh /* (VL.Elementa.Widget.Bang) */.GetOutput(out __analyzedPin122_Out__);
             // A default element takes the fourth slot, so the group below keeps four entries even
@@ -196,19 +196,19 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
             __analyzedPin139_C_UW5ef4awuTRLTLfFb3BBpQ = __analyzedPin139_C_UW5ef4awuTRLTLfFb3BBpQ /* (VL.Elementa.Layout.Group) */.GetElementum(out __analyzedPin151_Out__);
             _VL_Elementa_Core_.Elementa.Core.IElementum_I __Slot120_Element = __analyzedPin151_Out__;
             _VL_Elementa_Widget_Slider_.Elementa.Widget.Slider_J9XGTLavRGIMGgTqGDlmn9 __analyzedPin210_C_FoOXIaRXdmGMi095lKFrrx = _VL_Elementa_Widget_Slider_.Elementa.Widget.Slider_J9XGTLavRGIMGgTqGDlmn9.Create(Node_Context.CreateSubContext("Hr22PSOYeyMOmsgBMJhCM0", "FoOIWmDLmrBNm074wKKmxs"));
-            __analyzedPin210_C_FoOXIaRXdmGMi095lKFrrx = __analyzedPin210_C_FoOXIaRXdmGMi095lKFrrx /* (VL.Elementa.Widget.Slider) */.SetPositionSize(this.__slot_HXVwGTCFOtTP7Uc2iUjaKz, this.__slot_Ryhg7bvWtD8MNX2hl4khpg, this.__v_Oz0x7Kf6HZCLftQmoZ6mJU);
+            __analyzedPin210_C_FoOXIaRXdmGMi095lKFrrx = __analyzedPin210_C_FoOXIaRXdmGMi095lKFrrx /* (VL.Elementa.Widget.Slider) */.SetPositionSize(__slot_HXVwGTCFOtTP7Uc2iUjaKz, __slot_Ryhg7bvWtD8MNX2hl4khpg, __v_Oz0x7Kf6HZCLftQmoZ6mJU);
             // Orientation, interaction, range and value are all set from fields before the style
             // component is attached.
-            __analyzedPin210_C_FoOXIaRXdmGMi095lKFrrx = __analyzedPin210_C_FoOXIaRXdmGMi095lKFrrx /* (VL.Elementa.Widget.Slider) */.SetOrientation(this.__slot_GQz9Qag7Pr8PEOdjtFQH1P);
-            __analyzedPin210_C_FoOXIaRXdmGMi095lKFrrx = __analyzedPin210_C_FoOXIaRXdmGMi095lKFrrx /* (VL.Elementa.Widget.Slider) */.SetEnableInteraction(this.__slot_MraLhMePsYYLlhZ11GDgpS);
+            __analyzedPin210_C_FoOXIaRXdmGMi095lKFrrx = __analyzedPin210_C_FoOXIaRXdmGMi095lKFrrx /* (VL.Elementa.Widget.Slider) */.SetOrientation(__slot_GQz9Qag7Pr8PEOdjtFQH1P);
+            __analyzedPin210_C_FoOXIaRXdmGMi095lKFrrx = __analyzedPin210_C_FoOXIaRXdmGMi095lKFrrx /* (VL.Elementa.Widget.Slider) */.SetEnableInteraction(__slot_MraLhMePsYYLlhZ11GDgpS);
             // The minimum has to be set before the value, or the value would be checked against
             // the previous range.
-            __analyzedPin210_C_FoOXIaRXdmGMi095lKFrrx = __analyzedPin210_C_FoOXIaRXdmGMi095lKFrrx /* (VL.Elementa.Widget.Slider) */.SetMin(this.__slot_IW5MJWa72I9P2RRYNEZ9XV);
-            __analyzedPin210_C_FoOXIaRXdmGMi095lKFrrx = __analyzedPin210_C_FoOXIaRXdmGMi095lKFrrx /* (VL.Elementa.Widget.Slider) */.SetMax(this.__slot_GHpz1iUIzILMVQ8Es0aN08);
+            __analyzedPin210_C_FoOXIaRXdmGMi095lKFrrx = __analyzedPin210_C_FoOXIaRXdmGMi095lKFrrx /* (VL.Elementa.Widget.Slider) */.SetMin(__slot_IW5MJWa72I9P2RRYNEZ9XV);
+            __analyzedPin210_C_FoOXIaRXdmGMi095lKFrrx = __analyzedPin210_C_FoOXIaRXdmGMi095lKFrrx /* (VL.Elementa.Widget.Slider) */.SetMax(__slot_GHpz1iUIzILMVQ8Es0aN08);
             bool __MethodSlot155_IOBox_Input_Default = false;
             bool __MethodSlot156_Assign_Default = false;
             // The two false literals go to the IOBox-input and Assign parameters of SetValue.
-            __analyzedPin210_C_FoOXIaRXdmGMi095lKFrrx = __analyzedPin210_C_FoOXIaRXdmGMi095lKFrrx /* (VL.Elementa.Widget.Slider) */.SetValue(this.__slot_ElHiyLOfK6KP2EHIuInH2z, __MethodSlot155_IOBox_Input_Default, __MethodSlot156_Assign_Default);
+            __analyzedPin210_C_FoOXIaRXdmGMi095lKFrrx = __analyzedPin210_C_FoOXIaRXdmGMi095lKFrrx /* (VL.Elementa.Widget.Slider) */.SetValue(__slot_ElHiyLOfK6KP2EHIuInH2z, __MethodSlot155_IOBox_Input_Default, __MethodSlot156_Assign_Default);
             _VL_Elementa_Core_.Elementa.Component.IComponent_I __analyzedPin202_Out__;
             // The slider style sheet is created once here and passed on as a one-item component
             // spread.
@@ -252,7 +252,7 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
             _VL_Collections_.Collections.Spread.LinearSpread_UXyN8H5ad7xPndIfMqu94V __analyzedPin217_C_O6Zuco7fLSONPDB2ExUcsq = _VL_Collections_.Collections.Spread.LinearSpread_UXyN8H5ad7xPndIfMqu94V.Create(Node_Context.CreateSubContext("Hr22PSOYeyMOmsgBMJhCM0", "O6Efbp7xOVTQFNN6SjUqwr"));
             // The hue ramp has six slices.
             var __SliceCount__ = (int)6;
-            global::VL.Lib.Collections.Spread.SpreadGenerators.LinearSpreadAlignment __analyzedPin226_IOBox_Input_Default = this.__v_OxBLgMAfFdeMrydnGPhrkj;
+            global::VL.Lib.Collections.Spread.SpreadGenerators.LinearSpreadAlignment __analyzedPin226_IOBox_Input_Default = __v_OxBLgMAfFdeMrydnGPhrkj;
             // Six evenly spaced floats are produced from the arguments 0 and 1, with the alignment
             // taken from a field. Each float is used as a hue below.
             __analyzedPin217_C_O6Zuco7fLSONPDB2ExUcsq = __analyzedPin217_C_O6Zuco7fLSONPDB2ExUcsq /* (VL.Collections.LinearSpread) */.Update(0.00f, 1.00f, __analyzedPin226_IOBox_Input_Default, 0.00f, __SliceCount__, out var __Slot210__);
@@ -303,14 +303,14 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
             // band, 6 to 11 the middle band and 12 to 17 the brightest band.
             _VL_Collections_.Collections.Spread._Operations_.Concat<global::Stride.Core.Mathematics.Color4>(__Slot240__, out var __Slot241__);
             // The first stop is read at the base index from a field.
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Color4>(__Slot241__, this.__v_F24GVvX8dUPPbcB25qjl7X, this.__slot_IkXA1gE1wPVPDHzDCb4ivt, out var __Slot242__);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Color4>(__Slot241__, __v_F24GVvX8dUPPbcB25qjl7X, __slot_IkXA1gE1wPVPDHzDCb4ivt, out var __Slot242__);
             // The second index is the base plus one offset field, and the third index adds a
             // second offset field to that. With offsets of 6 and 6, base 2 would pick indices 2, 8
             // and 14: one hue in all three bands.
-            _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorPlus(this.__slot_IkXA1gE1wPVPDHzDCb4ivt, this.__slot_PjVkXRewHlxP6VCh5MlcSZ, out var __Slot243__);
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Color4>(__Slot241__, this.__v_DLSBBr0atoRQVRZjAN0vKb, __Slot243__, out var __Slot244__);
-            _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorPlus(__Slot243__, this.__slot_Gsn1R9nJ6VGOLdW9eZaVmB, out var __Slot245__);
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Color4>(__Slot241__, this.__v_NPK9fn0Yf9eOZcpt2RQvX5, __Slot245__, out var __Slot247__);
+            _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorPlus(__slot_IkXA1gE1wPVPDHzDCb4ivt, __slot_PjVkXRewHlxP6VCh5MlcSZ, out var __Slot243__);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Color4>(__Slot241__, __v_DLSBBr0atoRQVRZjAN0vKb, __Slot243__, out var __Slot244__);
+            _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorPlus(__Slot243__, __slot_Gsn1R9nJ6VGOLdW9eZaVmB, out var __Slot245__);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Color4>(__Slot241__, __v_NPK9fn0Yf9eOZcpt2RQvX5, __Slot245__, out var __Slot247__);
             // The five stops are a, b, c, b, a, so the gradient is mirrored around its middle
             // stop.
             VL.Core.Utils.CollectionBuilders.SpreadBuilder<global::Stride.Core.Mathematics.Color4> __NodeOut__10__ = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Stride.Core.Mathematics.Color4>(default(global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Color4>), 5);
@@ -324,15 +324,15 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
             // The scale is (0.027, 1), which narrows the gradient along X only.
             _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(0.027f, 1.00f, out var __Slot198__);
             // The rotation of 0.25 is a quarter turn, since VL angles are given in cycles.
-            _CoreLibBasics_._2D.Transform._Operations_.TransformSRT(this.__v_JMEB29DH5dEPbMYQEmrBwN, __Slot198__, 0.25f, this.__slot_HSGESi764iIMYEtXSKzn3E, out var __Slot197__);
+            _CoreLibBasics_._2D.Transform._Operations_.TransformSRT(__v_JMEB29DH5dEPbMYQEmrBwN, __Slot198__, 0.25f, __slot_HSGESi764iIMYEtXSKzn3E, out var __Slot197__);
             // The result is exposed as BakgroundGradient. The colours used are the mirrored
             // five-stop spread from line 246, not the 18-colour palette.
-            __analyzedPin45_C_HlzOw7W9ANHLC0kOS3zQqj = __analyzedPin45_C_HlzOw7W9ANHLC0kOS3zQqj /* (VL.Skia.Paint.Shaders.LinearGradient) */.Update(this.__slot_BwIniK85tHrLK86pyrkozE, this.__slot_TrpgOQri0WJNRiCvlPz5we, __Slot236__, this.__v_O4vDxBYr2PMNRJDjVK0eo6, __Slot197__, this.__v_BuMfo1KyS13PTinAGax1Cz, out var __Slot229__);
+            __analyzedPin45_C_HlzOw7W9ANHLC0kOS3zQqj = __analyzedPin45_C_HlzOw7W9ANHLC0kOS3zQqj /* (VL.Skia.Paint.Shaders.LinearGradient) */.Update(__slot_BwIniK85tHrLK86pyrkozE, __slot_TrpgOQri0WJNRiCvlPz5we, __Slot236__, __v_O4vDxBYr2PMNRJDjVK0eo6, __Slot197__, __v_BuMfo1KyS13PTinAGax1Cz, out var __Slot229__);
             GlobalStyleSheet_C.Create(Node_Context.CreateSubContext("Hr22PSOYeyMOmsgBMJhCM0", "AqAmX9HfE7GCAQ0OxnnJYJ"), out var __Slot202__);
             _VL_Elementa_Component_Style_.Elementa.Component.Processor.StyleableProcessorSettings_C __analyzedPin203_C_MHmFcHo5FswMgOgXxp97I9 = _VL_Elementa_Component_Style_.Elementa.Component.Processor.StyleableProcessorSettings_C.Create(Node_Context.CreateSubContext("Hr22PSOYeyMOmsgBMJhCM0", "MHiLpNp8PvgHkVoFhb90I5"));
             // The settings are built with false as the first argument and the global style sheet
             // as the last.
-            __analyzedPin203_C_MHmFcHo5FswMgOgXxp97I9 = __analyzedPin203_C_MHmFcHo5FswMgOgXxp97I9.Update(false, this.__slot_T8V7dX4veDwPgn787gH7oc, __Slot202__);
+            __analyzedPin203_C_MHmFcHo5FswMgOgXxp97I9 = __analyzedPin203_C_MHmFcHo5FswMgOgXxp97I9.Update(false, __slot_T8V7dX4veDwPgn787gH7oc, __Slot202__);
             _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy __analyzedPin5_C_EhSO7bKG0K7O9Py0wfPJOE = _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy.Create(Node_Context.CreateSubContext("Hr22PSOYeyMOmsgBMJhCM0", "EhSW8gHJ1U3S6Sr2axFLIS"));
             _VL_Skia_.Graphics.Skia.Layers.Rectangle_KrMUyIM5UCKL1aqQ0xQ3vh __analyzedPin6_C_KvpkAXWDVWyPlzG7VhIiGx = _VL_Skia_.Graphics.Skia.Layers.Rectangle_KrMUyIM5UCKL1aqQ0xQ3vh.Create(Node_Context.CreateSubContext("Hr22PSOYeyMOmsgBMJhCM0", "KvnpVZRNRPaEwxV2DcKdXg"));
             _VL_Skia_.Graphics.Skia.Layers.ClientBounds_C __analyzedPin7_C_QlaN4VgPi3BNH2ujaGLTW8 = _VL_Skia_.Graphics.Skia.Layers.ClientBounds_C.Create(Node_Context.CreateSubContext("Hr22PSOYeyMOmsgBMJhCM0", "QlaT2RiCn1CDZ0ewoMWWF9"));
@@ -356,7 +356,7 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
             _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool> __analyzedPin20_C_SR167tZl948LLx1cn62noS = _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.Create(Node_Context.CreateSubContext("Hr22PSOYeyMOmsgBMJhCM0", "SR680dUh320IRz2da11gzU"), false);
             _VL_CoreLib_Windows_.System.Windows.SetWindowState_NN7pI7FI1mWOUtJE7erhXK __analyzedPin21_C_C7PlLjiJtsxPme2yEvZc3z = _VL_CoreLib_Windows_.System.Windows.SetWindowState_NN7pI7FI1mWOUtJE7erhXK.Create(Node_Context.CreateSubContext("Hr22PSOYeyMOmsgBMJhCM0", "C7FfVtrHkgkRvz8rUyYl9s"));
             // The held rectangle starts from a field value until a newer one arrives.
-            _VL_Reactive_.Reactive.HoldLatest._Operations_.Create_H<global::Stride.Core.Mathematics.RectangleF>(Node_Context.CreateSubContext("Hr22PSOYeyMOmsgBMJhCM0", "M2GuZ3EEGtMRXNCwFMP0GL"), this.__v_I1IAmUiyot5OX38RGwzVPU, out global::VL.Lib.Reactive.HoldLatest<global::Stride.Core.Mathematics.RectangleF> __analyzedPin22_C_M2HlG7XCVxUQGUChJYZ1PO);
+            _VL_Reactive_.Reactive.HoldLatest._Operations_.Create_H<global::Stride.Core.Mathematics.RectangleF>(Node_Context.CreateSubContext("Hr22PSOYeyMOmsgBMJhCM0", "M2GuZ3EEGtMRXNCwFMP0GL"), __v_I1IAmUiyot5OX38RGwzVPU, out global::VL.Lib.Reactive.HoldLatest<global::Stride.Core.Mathematics.RectangleF> __analyzedPin22_C_M2HlG7XCVxUQGUChJYZ1PO);
             GlobalUI_PyXmKr8QazrMLPTDbqB0Xl __analysisOutput__ = this;
             // initializing pin groups
             __pin_group_Input_In_PaqT7CB8er7Px3Fkmq7I1f = null;
@@ -431,7 +431,7 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
             this.GradientColors = __Slot236__;
             this.BakgroundGradient = __Slot229__;
             // The pose comes straight from a field and is not computed here.
-            this.GlobalUIPose = this.__slot_KbahOq4Plk4PoRN4RoSdZn;
+            this.GlobalUIPose = __slot_KbahOq4Plk4PoRN4RoSdZn;
             this.__p_MHmFcHo5FswMgOgXxp97I9 = __analyzedPin203_C_MHmFcHo5FswMgOgXxp97I9;
             // The same gradient-stop spread is kept in a second field as well as in
             // GradientColors.

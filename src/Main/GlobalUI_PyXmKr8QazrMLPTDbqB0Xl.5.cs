@@ -4,11 +4,8 @@ using System.Reactive.Linq;
 using System.Runtime.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Lib.Basics.Imaging;
-using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 using VL.Lib.IO;
-using VL.Lib.IO.Notifications;
 using VL.Skia;
 
 

@@ -4,26 +4,21 @@ using Stride.Core.Mathematics;
 using System.Reactive.Linq;
 using System.Reactive.Disposables;
 using SkiaSharp;
-using VL.Lib.Basics.Resources;
 using VL.Core;
 using VL.Skia;
-using ExCSS;
 using VL.Lib.Mathematics;
 using System.Windows.Forms;
 using System.Buffers;
 using System.IO;
 using VL.Lib.IO;
 using VL.Lib.Reactive;
-using VL.IO.OSC;
 using VL.Lib.Collections;
-using VL.Core.Import;
 using VL.Core.CompilerServices;
 
 
 using Elementa;
 using System.Linq.Expressions;
 using System.Drawing.Imaging;
-using VL.IO.Midi;
 using Sanford.Multimedia.Midi;
 
 

@@ -5,11 +5,7 @@ using System.Reactive.Linq;
 using System.Runtime.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.Diagnostics;
-using VL.Core.Reactive;
-using VL.Lib.Basics.Resources;
 using VL.Lib.IO;
-using VL.Lib.IO.Notifications;
 using Guid = System.Guid;
 
 

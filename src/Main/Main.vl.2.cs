@@ -1,53 +1,15 @@
-using VL.Lib.Animations;
-using VL.Core.Commands;
-using VL.Core.Diagnostics;
 using VL.Core;
-using System.Collections.Immutable;
-using VL.Lib.Basics.Color;
-using VL.Lib.Basics.Imaging;
-using VL.Lib.Basics.Video;
 using VL.Lib.Collections;
-using VL.Lib.Control;
 using VL.Lib.Mathematics;
-using VL.Lib.Skia;
 using VL.Lib.IO;
 using VL.Lib.IO.Midi;
-using VL.Lib.IO.OSC;
-using VL.Lib.IO.Socket;
-using VL.Lib.IO.Web;
-using VL.Lib.Management;
 using VL.Lib.Text;
-using VL.Lib.Text.Csv;
-using VL.Lib.Text.Excel;
-using VL.Lib.Video;
 using VL.Skia;
-using static VL.Core.Commands.Commands;
-using static VL.Lib.Animations.Animations;
-using static VL.Lib.Basics.Color.Color;
-using static VL.Lib.Basics.Imaging.Imaging;
-using static VL.Lib.Basics.Video.Video;
-using static VL.Lib.Collections.Collections;
-using static VL.Lib.Control.Control;
-using static VL.Lib.IO.IO;
-using static VL.Lib.IO.Midi.Midi;
-using static VL.Lib.IO.OSC.OSC;
-using static VL.Lib.IO.Socket.Socket;
-using static VL.Lib.IO.Web.Web;
-using static VL.Lib.Management.Management;
-using static VL.Lib.Mathematics.Mathematics;
-using static VL.Lib.Text.Text;
-using static VL.Lib.Text.Csv.Csv;
-using static VL.Lib.Text.Excel.Excel;
-using static VL.Lib.Video.Video;
-using static VL.Skia.Skia;
 
 #nullable enable
 namespace _LorroZa4MRSMCreatorM1_5_5_.Main
 {
     using System.Diagnostics;
-    using uie = VL.UI.Forms.IExtensions;
-    using iec = VL.UI.Forms.IExtensionsCore;
-    using uix = VL.UI.Forms.Extensions;
     using Microsoft;
     using Microsoft.Win32;
     using Process = System.Diagnostics.Process;

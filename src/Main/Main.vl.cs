@@ -1,6 +1,5 @@
 using System;
 using VL.Lib.Collections;
-using VL.Lib.Basics.Resources;
 using System.Runtime.CompilerServices;
 using VL.AppServices;
 using VL.AppServices.CompilerServices;

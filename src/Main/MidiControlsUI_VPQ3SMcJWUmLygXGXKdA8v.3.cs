@@ -3,13 +3,9 @@ using VL.Core;
 using Stride.Core.Mathematics;
 using System.Runtime.CompilerServices;
 using System.IO;
-using VL.Lib.Basics.Resources;
 using VL.Core.CompilerServices;
 using VL.Lib.Collections;
-using VL.Lib.Collections.Observable;
 using VL.Core.Utils;
-using VL.Lib.Basics.Imaging;
-using VL.Lib.Basics.Video;
 using System.Diagnostics.CodeAnalysis;
 namespace _LorroZa4MRSMCreatorM1_5_5_.Main
 {

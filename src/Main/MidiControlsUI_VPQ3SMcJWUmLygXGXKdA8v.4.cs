@@ -10,7 +10,6 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
     /// <summary>
     /// MidiControlsUI
     /// </summary>
-    [System.Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 8985u, DocumentId = "Hr22PSOYeyMOmsgBMJhCM0", PersistentId = "VPQ3SMcJWUmLygXGXKdA8v", Name = "MidiControlsUI")]
     [NameAttribute("MidiControlsUI")]
     [SmellAttribute(VL.Core.SymbolSmell.Internal)]

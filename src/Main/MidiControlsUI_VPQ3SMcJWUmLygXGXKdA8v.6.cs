@@ -6,13 +6,8 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
-    using VL.Lib.Basics.Imaging;
-    using VL.Lib.Basics.Video;
-    using VL.Lib.Basics.Resources;
     using VL.Core;
     using VL.Core.CompilerServices;
-    using VL.Core.Diagnostics;
-    using VL.Core.Reactive;
     using VL.Lib.Animation;
     
     

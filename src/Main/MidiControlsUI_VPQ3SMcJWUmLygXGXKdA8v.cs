@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Collections;
 using VL.Lib.Collections;
 using VL.Core;
-using VL.Core.Import;
 namespace _LorroZa4MRSMCreatorM1_5_5_.Main
 {
     #region PinType

@@ -48,32 +48,32 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
             RuntimeHelpers.EnsureSufficientExecutionStack();
             // Input slots are read into locals first, so the whole build sees one consistent set
             // of values even if a slot changes while this runs.
-            Vector2 position = this.__slot_SFiVANukwclLMEN6C81ayQ;
-            Vector2 size = this.__slot_MTng5jze9AxOLo9Z6nEjWP;
-            Color4 textColor = this.__slot_EitJSclkrchMgFo79ERYOB;
-            float textSize = this.__slot_FoxeYlTp7t1NDGa7w68fiA;
-            int elementCount = this.__slot_DI6SqzkVSiRM58APb92VS4;
-            string labelPrefix = this.__slot_Okju3G165s4PTYztU9nOY8;
-            Color4 backgroundColor = this.__slot_GxVzq4vse6uOEvUggCIaRx;
-            Color4 backgroundSecondaryColor = this.__slot_QtEPRop1qIFMgO0PfeBQag;
-            Color4 backgroundShadowColor = this.__slot_HX4wH67EFNDLRlsxb0eHSA;
-            Color4 hoverBackgroundColor = this.__slot_E8YQ8C3dlWaO8FWG9yW3wt;
-            Color4 foregroundColor = this.__slot_J4qZzjpJabtQDQb28t3opA;
-            Spread<float> hoverForegroundValues = this.__slot_PHrohQxpjPZPHIzniozW2O;
-            Color4 foregroundSecondaryColor = this.__slot_JOudzPczby5LdIocWVRRpi;
-            Color4 foregroundShadowColor = this.__slot_MCSBPw1Je73OLwyZAC7Opf;
-            Spread<float> foregroundValues = this.__slot_MnG81tpzhRVLBBFlcIS03X;
-            bool styleSetting = this.__slot_UciXTJPr9v0PsGrva1yrox;
-            Vector2 titleSize = this.__slot_G0Ph3UtRZHwMoTgyhce1kf;
-            Vector2 radioGroupSize = this.__slot_V8RyT9c0sqnPLyssqt7iMS;
-            Vector2 radioGroupPosition = this.__slot_K9YXfc1DqK2LTBbteDTZ03;
-            Vector2 bangPosition = this.__slot_IdE7VF1UKeSQCy1fGDDPRh;
-            Vector2 bangSize = this.__slot_DlgBjh3cLWRPEy63u73J6S;
-            float styleValue = this.__slot_TsWl8sr9dZDN12F4jCyO4N;
-            string title = this.__slot_NGWdzoanX68OPW4i0gcUQQ;
-            bool titleHoverable = this.__slot_DkCUd9EtMbTMlWYTjpHMqe;
-            string bangText = this.__slot_R8cGxxolMr3MqBJsrbQlrH;
-            Vector2 cornerRadius = this.__slot_P91ol7DxMGhLgC5ciW9xty;
+            Vector2 position = __slot_SFiVANukwclLMEN6C81ayQ;
+            Vector2 size = __slot_MTng5jze9AxOLo9Z6nEjWP;
+            Color4 textColor = __slot_EitJSclkrchMgFo79ERYOB;
+            float textSize = __slot_FoxeYlTp7t1NDGa7w68fiA;
+            int elementCount = __slot_DI6SqzkVSiRM58APb92VS4;
+            string labelPrefix = __slot_Okju3G165s4PTYztU9nOY8;
+            Color4 backgroundColor = __slot_GxVzq4vse6uOEvUggCIaRx;
+            Color4 backgroundSecondaryColor = __slot_QtEPRop1qIFMgO0PfeBQag;
+            Color4 backgroundShadowColor = __slot_HX4wH67EFNDLRlsxb0eHSA;
+            Color4 hoverBackgroundColor = __slot_E8YQ8C3dlWaO8FWG9yW3wt;
+            Color4 foregroundColor = __slot_J4qZzjpJabtQDQb28t3opA;
+            Spread<float> hoverForegroundValues = __slot_PHrohQxpjPZPHIzniozW2O;
+            Color4 foregroundSecondaryColor = __slot_JOudzPczby5LdIocWVRRpi;
+            Color4 foregroundShadowColor = __slot_MCSBPw1Je73OLwyZAC7Opf;
+            Spread<float> foregroundValues = __slot_MnG81tpzhRVLBBFlcIS03X;
+            bool styleSetting = __slot_UciXTJPr9v0PsGrva1yrox;
+            Vector2 titleSize = __slot_G0Ph3UtRZHwMoTgyhce1kf;
+            Vector2 radioGroupSize = __slot_V8RyT9c0sqnPLyssqt7iMS;
+            Vector2 radioGroupPosition = __slot_K9YXfc1DqK2LTBbteDTZ03;
+            Vector2 bangPosition = __slot_IdE7VF1UKeSQCy1fGDDPRh;
+            Vector2 bangSize = __slot_DlgBjh3cLWRPEy63u73J6S;
+            float styleValue = __slot_TsWl8sr9dZDN12F4jCyO4N;
+            string title = __slot_NGWdzoanX68OPW4i0gcUQQ;
+            bool titleHoverable = __slot_DkCUd9EtMbTMlWYTjpHMqe;
+            string bangText = __slot_R8cGxxolMr3MqBJsrbQlrH;
+            Vector2 cornerRadius = __slot_P91ol7DxMGhLgC5ciW9xty;
             LocalStyle_CatfYxNQOaOLU7bpCSwmdp localStyle = this.__p_NkYGHBVl9rnPr8G0BMJvKI;
             // The field value read on the line above is replaced right away; any earlier instance
             // held in that field is not reused here.

@@ -8,26 +8,15 @@ using Stride.Core.Mathematics;
 using VL.Core;
 using VL.Lib.Mathematics;
 using VL.Core.CompilerServices;
-using VL.Lib.Basics.Video;
 using VL.Lib.Collections;
 using VL.Lib.Animation;
-using VL.Lib.Basics.Timing;
-using VL.Lib.Win32;
 using VL.App.WindowsForms;
 using VL.Skia;
-using VL.Skia.Egl;
-using VL.Lib.Language;
-using VL.Lib.Basics.Resources;
-using VL.Audio;
 using Sanford.Multimedia.Midi;
 using Elementa;
-using VL.CoreLib;
-using VL.IO.Midi;
 using System.Windows.Forms;
 using VL.Core.Utils;
 using VL.Lib.IO.Midi;
-using System.Text.Json;
-using VL.Lib.IO.Serialization;
 
 #pragma warning disable CS0168 // The variable is declared but never used
 #pragma warning disable CS0219 // The variable is assigned but its value is never used

@@ -4,20 +4,13 @@ using System.Reactive.Linq;
 using System.Reactive.Disposables;
 using VL.Core;
 using SkiaSharp;
-using VL.Audio;
-using VL.Lib.Basics.Imaging;
 using System.Numerics;
 using Elementa;
 using System.Linq;
-using System.Collections.Immutable;
 using System.Runtime.CompilerServices;
 using static _LorroZa4MRSMCreatorM1_5_5_.Main.RSEditUI_VgsB2SW3bvNLhlNom0LGKw;
-using VL.IO.Midi;
-using VL.IO.OSC;
 using Sanford.Multimedia.Midi;
-using VL.Core.Commands;
 using System.Collections.Concurrent;
-using ExCSS;
 using System.Reactive.Subjects;
 
 
@@ -25,7 +18,6 @@ using System.Reactive.Subjects;
 
 namespace _LorroZa4MRSMCreatorM1_5_5_.Main 
 {
-    [System.Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 1473U, DocumentId = "Hr22PSOYeyMOmsgBMJhCM0", PersistentId = "VgsB2SW3bvNLhlNom0LGKw", Name = "RSEditUI")]
     [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
     [VL.Core.CompilerServices.NameAttribute("RSEditUI")]

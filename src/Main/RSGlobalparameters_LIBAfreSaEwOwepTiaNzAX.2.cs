@@ -1,43 +1,30 @@
 namespace _LorroZa4MRSMCreatorM1_5_5_.Main
 {
     using System;
-    using static VL.Core.Import;
     #region mi
     using System.Reactive.Linq;
     using System.Reactive.Subjects;
     using Stride.Core.Mathematics;
     using VL.Core;
-    using VL.Core.Commands;
     using VL.Lib.Collections;
-    using VL.Lib.Basics.Resources;
-    using VL.Core.Diagnostics;
-    using VL.Lib.Diagnostics;
-    using ObjectPath = VL.Core.ObjectPath;
     using VL.Lib.IO;
-    using VL.Core.Operations;
     using VL.Lib.Mathematics;
     using VL.Core.CompilerServices;
     using VL.Lib.Reactive;
-    using ObservableExtensions = System.Reactive.Linq.ObservableExtensions;
     using _CoreLibBasics_.Control;
     using _VL_Collections_.Collections.Spread;
     using _VL_Elementa_Component_ScrollableValue_.Elementa.Component;
     using _VL_Elementa_Component_Style_.Elementa.Component;
     using _VL_Elementa_Core_.Elementa.Core;
     using _VL_Elementa_Core_.Elementa.Component;
-    using _VL_Elementa_Core_.Elementa.Widget.Traits.States;
     using _VL_Elementa_Layout_Group_.Elementa.Layout;
-    using _VL_Elementa_Layout_GroupPersistent_.Elementa.Layout;
-    using _VL_Elementa_Layout_Unbounded_.Elementa.Layout;
     using _VL_Elementa_Widget_Dropdown_.Elementa.Widget;
     using _VL_Elementa_Widget_IntegerUpDown_.Elementa.Widget;
     using _VL_Elementa_Widget_LayerElementum_.Elementa.Widget;
-    using _VL_Elementa_Widget_LayerPersistent_.Elementa.Widget;
     using _VL_Elementa_Widget_RadioGroup_.Elementa.Widget;
     using _VL_Elementa_Widget_Textfield_.Elementa.Widget;
     
     #endregion mi
-    [Serializable]
     [VL.AppServices.CompilerServices.Element(TracingId = 3692u, DocumentId = "Hr22PSOYeyMOmsgBMJhCM0", PersistentId = "LIBAfreSaEwOwepTiaNzAX", Name = "RSGlobalparameters")]
     [VL.Core.CompilerServices.Name("RSGlobalparameters")]
     [VL.Core.CompilerServices.Smell(SymbolSmell.Advanced)]
@@ -59,58 +46,58 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             // Copies the slot inputs into locals once, so all widgets built below read one
             // consistent set of positions, sizes, texts and limits.
-            var Input_In_ = this.__slot_FHnVu0JXRCqMbO1e6F40Ma;
-            var Y_In_ = this.__slot_KnoOJ82rZ6JLtuFUHJsnTi;
-            var X_In_ = this.__slot_C2BrgZnoECzOAWfxkIxvOW;
-            var Y_In_2 = this.__slot_P5ftwLCLMyYPvqYAWiwX7I;
-            var X_In_2 = this.__slot_QPdDAUasNswN1uBiwelgxG;
-            var Y_In_3 = this.__slot_PUe3ukCrxRZMPpsPHNrNaN;
-            var X_In_3 = this.__slot_FUaidda1bqeOfZV8vf0moj;
-            var Y_In_4 = this.__slot_Dmu27VdjDFzK9YjRJO2Ci0;
-            var X_In_4 = this.__slot_TvFEcmFHJLbMLFuFlCA9Vt;
-            var Y_In_5 = this.__slot_E7xq7QNVsC4QZ5QPbRJMmy;
-            var X_In_5 = this.__slot_H0iX9RVQsM5NnDzIU1BQmg;
-            var Y_In_6 = this.__slot_TTsoDtw8nzMM0HtPzcYdWM;
-            var X_In_6 = this.__slot_AN3fb11VGQBOVKXsNzoxiV;
-            var Y_In_7 = this.__slot_BmwGmLtJ1kWOKMS8GrhTmW;
-            var X_In_7 = this.__slot_NAdKwKeJoy3Pl9XGLr2Eop;
-            var Y_In_8 = this.__slot_KRZTvt7goiePG55wfiAAhs;
-            var X_In_8 = this.__slot_I4ox9f7IFHwOtHop0JHY9K;
-            var Text_In = this.__slot_V1FyvAeThLKM7DafpPE6JI;
-            var Y_In_9 = this.__slot_VicRUSFSbLwPeH5ZI6JXCb;
-            var X_In_9 = this.__slot_NV3T3c7yAm3OIKxzpu6Mge;
-            var Text_In_2 = this.__slot_MA5R4csdpkUQDYJZU2GQf9;
-            var Y_In_10 = this.__slot_QEzS3cAlLpbNpIG1NkuMPA;
-            var X_In_10 = this.__slot_Ei3tsPir0x5Qd9rQGUGAfc;
-            var Text_In_3 = this.__slot_Ahn35BAYc1mLh97S6ht8Ud;
-            var Y_In_11 = this.__slot_JZ0zTUcIp7fQJZwEwyUqZz;
-            var X_In_11 = this.__slot_EmIDyRQ4lrwMGZBaiCFg11;
-            var Text_In_4 = this.__slot_NiTCpiCVBPmLR1GInQMieV;
-            var Y_In_12 = this.__slot_NYKyEk7vxwtNivrmoDvMe3;
-            var X_In_12 = this.__slot_GeSst4RUeddNldvbEXI6N4;
-            var Text_In_5 = this.__slot_HvItS8hziHPPCe7NuwF71l;
-            var Text_In_6 = this.__slot_DQhzpYFmYxkNDUdXot4lcL;
-            var Y_In_13 = this.__slot_COErnHnbDyoO7dzKmvXZpC;
-            var X_In_13 = this.__slot_IqwVd5te6krOZ2VraZmbyD;
-            var Text_In_7 = this.__slot_Vo3uLR8QTtyNBy5dO8AKXW;
-            var Y_In_14 = this.__slot_Dls0j6c1qxkPDwEiUhUscC;
-            var X_In_14 = this.__slot_ArSe2kH2A35LMXwNEqvTpP;
-            var Text_In_8 = this.__slot_L5Jl02igT6VP2VhMCcoAon;
-            var Input_In_2 = this.__slot_KsJNLG82wQaOzrJRKkQ1ni;
-            var Y_In_15 = this.__slot_DLPB51U0c6ILnfIg5CWFBa;
-            var X_In_15 = this.__slot_OoduitqTQpuOgsLPbItrPU;
-            var EntriesHeight = this.__slot_MCgcI8dMnwUOd3hYkc6Lj2;
-            var Reverse = this.__slot_SmK1c6e2ZrMOL3ldMU7oyv;
-            var Reverse_2 = this.__slot_ULCUr0wpKVRNodcrAyoIBQ;
-            var EntriesHeight_2 = this.__slot_Ps5AEhwqdFQPlXisUZSs5i;
-            var Reverse_3 = this.__slot_KYsJlQQp3gwNtiyfjt4lIK;
-            var Reverse_4 = this.__slot_EW38PFl8NveQaMYh2gdj1c;
-            var Min = this.__slot_HQhs5ULO8FcMi09A5SpJC0;
-            var Max = this.__slot_SddfVbeKFVyPEMUmHatYAF;
-            var IsEditable = this.__slot_EJzUSpxoZC3LWhHrbrvf8K;
-            var IsHexadecimal = this.__slot_AgQnReMX2SGMuorELnefYI;
-            var ElementCount = this.__slot_Lguakx1kZ9SPIAwGjAHP23;
-            var ElementCount_2 = this.__slot_VFBKCEvxxZGOAvjb3Pt16i;
+            var Input_In_ = __slot_FHnVu0JXRCqMbO1e6F40Ma;
+            var Y_In_ = __slot_KnoOJ82rZ6JLtuFUHJsnTi;
+            var X_In_ = __slot_C2BrgZnoECzOAWfxkIxvOW;
+            var Y_In_2 = __slot_P5ftwLCLMyYPvqYAWiwX7I;
+            var X_In_2 = __slot_QPdDAUasNswN1uBiwelgxG;
+            var Y_In_3 = __slot_PUe3ukCrxRZMPpsPHNrNaN;
+            var X_In_3 = __slot_FUaidda1bqeOfZV8vf0moj;
+            var Y_In_4 = __slot_Dmu27VdjDFzK9YjRJO2Ci0;
+            var X_In_4 = __slot_TvFEcmFHJLbMLFuFlCA9Vt;
+            var Y_In_5 = __slot_E7xq7QNVsC4QZ5QPbRJMmy;
+            var X_In_5 = __slot_H0iX9RVQsM5NnDzIU1BQmg;
+            var Y_In_6 = __slot_TTsoDtw8nzMM0HtPzcYdWM;
+            var X_In_6 = __slot_AN3fb11VGQBOVKXsNzoxiV;
+            var Y_In_7 = __slot_BmwGmLtJ1kWOKMS8GrhTmW;
+            var X_In_7 = __slot_NAdKwKeJoy3Pl9XGLr2Eop;
+            var Y_In_8 = __slot_KRZTvt7goiePG55wfiAAhs;
+            var X_In_8 = __slot_I4ox9f7IFHwOtHop0JHY9K;
+            var Text_In = __slot_V1FyvAeThLKM7DafpPE6JI;
+            var Y_In_9 = __slot_VicRUSFSbLwPeH5ZI6JXCb;
+            var X_In_9 = __slot_NV3T3c7yAm3OIKxzpu6Mge;
+            var Text_In_2 = __slot_MA5R4csdpkUQDYJZU2GQf9;
+            var Y_In_10 = __slot_QEzS3cAlLpbNpIG1NkuMPA;
+            var X_In_10 = __slot_Ei3tsPir0x5Qd9rQGUGAfc;
+            var Text_In_3 = __slot_Ahn35BAYc1mLh97S6ht8Ud;
+            var Y_In_11 = __slot_JZ0zTUcIp7fQJZwEwyUqZz;
+            var X_In_11 = __slot_EmIDyRQ4lrwMGZBaiCFg11;
+            var Text_In_4 = __slot_NiTCpiCVBPmLR1GInQMieV;
+            var Y_In_12 = __slot_NYKyEk7vxwtNivrmoDvMe3;
+            var X_In_12 = __slot_GeSst4RUeddNldvbEXI6N4;
+            var Text_In_5 = __slot_HvItS8hziHPPCe7NuwF71l;
+            var Text_In_6 = __slot_DQhzpYFmYxkNDUdXot4lcL;
+            var Y_In_13 = __slot_COErnHnbDyoO7dzKmvXZpC;
+            var X_In_13 = __slot_IqwVd5te6krOZ2VraZmbyD;
+            var Text_In_7 = __slot_Vo3uLR8QTtyNBy5dO8AKXW;
+            var Y_In_14 = __slot_Dls0j6c1qxkPDwEiUhUscC;
+            var X_In_14 = __slot_ArSe2kH2A35LMXwNEqvTpP;
+            var Text_In_8 = __slot_L5Jl02igT6VP2VhMCcoAon;
+            var Input_In_2 = __slot_KsJNLG82wQaOzrJRKkQ1ni;
+            var Y_In_15 = __slot_DLPB51U0c6ILnfIg5CWFBa;
+            var X_In_15 = __slot_OoduitqTQpuOgsLPbItrPU;
+            var EntriesHeight = __slot_MCgcI8dMnwUOd3hYkc6Lj2;
+            var Reverse = __slot_SmK1c6e2ZrMOL3ldMU7oyv;
+            var Reverse_2 = __slot_ULCUr0wpKVRNodcrAyoIBQ;
+            var EntriesHeight_2 = __slot_Ps5AEhwqdFQPlXisUZSs5i;
+            var Reverse_3 = __slot_KYsJlQQp3gwNtiyfjt4lIK;
+            var Reverse_4 = __slot_EW38PFl8NveQaMYh2gdj1c;
+            var Min = __slot_HQhs5ULO8FcMi09A5SpJC0;
+            var Max = __slot_SddfVbeKFVyPEMUmHatYAF;
+            var IsEditable = __slot_EJzUSpxoZC3LWhHrbrvf8K;
+            var IsHexadecimal = __slot_AgQnReMX2SGMuorELnefYI;
+            var ElementCount = __slot_Lguakx1kZ9SPIAwGjAHP23;
+            var ElementCount_2 = __slot_VFBKCEvxxZGOAvjb3Pt16i;
             
             // Group that collects the eight label widgets so the main group handles them as one
             // element.
@@ -122,7 +109,7 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
             // with the flag off, then take the widget. The widget is only taken after the text is
             // set, so it carries that text.
             labelText = Text_UNYsS3dTHuoMNQLdalx4Y4.Create(Node_Context.CreateSubContext(@"Hr22PSOYeyMOmsgBMJhCM0", @"PY16HmS5bjPP7CDxFNIiDA"));
-            var rectangleAnchor = this.__v_BDtPPKMaaD4PwJqX0pSIcc;
+            var rectangleAnchor = __v_BDtPPKMaaD4PwJqX0pSIcc;
             // This label passes Y before X, while the other labels pass X first. Keep the argument
             // order as it is when editing.
             labelText = labelText.SetPositionSize(Y_In_7, X_In_7, rectangleAnchor); 
@@ -132,7 +119,7 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
             
             var labelText_2 = this.__p_CyPh4pST8OMQJ4bOzBRq0F;
             labelText_2 = Text_UNYsS3dTHuoMNQLdalx4Y4.Create(Node_Context.CreateSubContext(@"Hr22PSOYeyMOmsgBMJhCM0", @"CyPh4pST8OMQJ4bOzBRq0F"));
-            var rectangleAnchor_2 = this.__v_AnzsY7k8zzeNUANPGs7I9M;
+            var rectangleAnchor_2 = __v_AnzsY7k8zzeNUANPGs7I9M;
             labelText_2 = labelText_2.SetPositionSize(X_In_8, Y_In_8, rectangleAnchor_2); 
             var textFlag_2 = false;
             labelText_2 = labelText_2.SetTextAttributes(Text_In, textFlag_2); 
@@ -140,7 +127,7 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
             
             var labelText_3 = this.__p_UgRF6fRMBrCLhoCD7QWigy;
             labelText_3 = Text_UNYsS3dTHuoMNQLdalx4Y4.Create(Node_Context.CreateSubContext(@"Hr22PSOYeyMOmsgBMJhCM0", @"UgRF6fRMBrCLhoCD7QWigy"));
-            var rectangleAnchor_3 = this.__v_E3Jvr0qZt5yQH9K0cEO0lf;
+            var rectangleAnchor_3 = __v_E3Jvr0qZt5yQH9K0cEO0lf;
             labelText_3 = labelText_3.SetPositionSize(X_In_9, Y_In_9, rectangleAnchor_3); 
             var textFlag_3 = false;
             labelText_3 = labelText_3.SetTextAttributes(Text_In_2, textFlag_3); 
@@ -148,7 +135,7 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
             
             var labelText_4 = this.__p_DDfXQFwywyfNVQbILA2ij2;
             labelText_4 = Text_UNYsS3dTHuoMNQLdalx4Y4.Create(Node_Context.CreateSubContext(@"Hr22PSOYeyMOmsgBMJhCM0", @"DDfXQFwywyfNVQbILA2ij2"));
-            var rectangleAnchor_4 = this.__v_J5vqSKm8l9pMQiLVkuRupt;
+            var rectangleAnchor_4 = __v_J5vqSKm8l9pMQiLVkuRupt;
             labelText_4 = labelText_4.SetPositionSize(X_In_10, Y_In_10, rectangleAnchor_4); 
             var textFlag_4 = false;
             labelText_4 = labelText_4.SetTextAttributes(Text_In_3, textFlag_4); 
@@ -156,7 +143,7 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
             
             var labelText_5 = this.__p_Ced0zKfX8r8PK7nbOBi979;
             labelText_5 = Text_UNYsS3dTHuoMNQLdalx4Y4.Create(Node_Context.CreateSubContext(@"Hr22PSOYeyMOmsgBMJhCM0", @"Ced0zKfX8r8PK7nbOBi979"));
-            var rectangleAnchor_5 = this.__v_FlGHWdVXLAkNpq6AsZt0Pn;
+            var rectangleAnchor_5 = __v_FlGHWdVXLAkNpq6AsZt0Pn;
             labelText_5 = labelText_5.SetPositionSize(X_In_11, Y_In_11, rectangleAnchor_5); 
             var textFlag_5 = false;
             labelText_5 = labelText_5.SetTextAttributes(Text_In_4, textFlag_5); 
@@ -164,7 +151,7 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
             
             var labelText_6 = this.__p_JRNKIPBOQ23LdwITijQXcK;
             labelText_6 = Text_UNYsS3dTHuoMNQLdalx4Y4.Create(Node_Context.CreateSubContext(@"Hr22PSOYeyMOmsgBMJhCM0", @"JRNKIPBOQ23LdwITijQXcK"));
-            var rectangleAnchor_6 = this.__v_PLAE7KlVFhOP2dBUWR1sBB;
+            var rectangleAnchor_6 = __v_PLAE7KlVFhOP2dBUWR1sBB;
             labelText_6 = labelText_6.SetPositionSize(X_In_12, Y_In_12, rectangleAnchor_6); 
             var textFlag_6 = false;
             labelText_6 = labelText_6.SetTextAttributes(Text_In_5, textFlag_6); 
@@ -172,7 +159,7 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
             
             var labelText_7 = this.__p_PgEnOUssEV8LL1fkYpBjSM;
             labelText_7 = Text_UNYsS3dTHuoMNQLdalx4Y4.Create(Node_Context.CreateSubContext(@"Hr22PSOYeyMOmsgBMJhCM0", @"PgEnOUssEV8LL1fkYpBjSM"));
-            var rectangleAnchor_7 = this.__v_LHdhdh9FJcTNnwqO6V4RWx;
+            var rectangleAnchor_7 = __v_LHdhdh9FJcTNnwqO6V4RWx;
             labelText_7 = labelText_7.SetPositionSize(X_In_13, Y_In_13, rectangleAnchor_7); 
             var textFlag_7 = false;
             labelText_7 = labelText_7.SetTextAttributes(Text_In_7, textFlag_7); 
@@ -180,7 +167,7 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
             
             var labelText_8 = this.__p_ShQJq5LCQbDMHYqeNSLUXK;
             labelText_8 = Text_UNYsS3dTHuoMNQLdalx4Y4.Create(Node_Context.CreateSubContext(@"Hr22PSOYeyMOmsgBMJhCM0", @"ShQJq5LCQbDMHYqeNSLUXK"));
-            var rectangleAnchor_8 = this.__v_KY92EXnpeGaPHVOagc9oVg;
+            var rectangleAnchor_8 = __v_KY92EXnpeGaPHVOagc9oVg;
             labelText_8 = labelText_8.SetPositionSize(X_In_14, Y_In_14, rectangleAnchor_8); 
             var textFlag_8 = false;
             labelText_8 = labelText_8.SetTextAttributes(Text_In_8, textFlag_8); 
@@ -213,7 +200,7 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
             // external components are attached.
             dropdown = Dropdown_FYxb6jIhFIkQds4Htg9s7p<int>.Create(Node_Context.CreateSubContext(@"Hr22PSOYeyMOmsgBMJhCM0", @"FtOZdTIRwVYNITG7w0npYw"));
             {
-                var rectangleAnchor_9 = this.__v_OfnnnEg3QlQLGezCQu6P2h;
+                var rectangleAnchor_9 = __v_OfnnnEg3QlQLGezCQu6P2h;
                 dropdown = dropdown.SetPositionSize(X_In_2, Y_In_2, rectangleAnchor_9); 
             } 
             
@@ -267,7 +254,7 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
             var dropdown_3 = this.__p_KwkFL6T1Lv3NtGDhwwDJmo;
             dropdown_3 = Dropdown_FYxb6jIhFIkQds4Htg9s7p<int>.Create(Node_Context.CreateSubContext(@"Hr22PSOYeyMOmsgBMJhCM0", @"KwkFL6T1Lv3NtGDhwwDJmo"));
             {
-                var rectangleAnchor_10 = this.__v_McKJnMOYWMiLi2vJxzcdTX;
+                var rectangleAnchor_10 = __v_McKJnMOYWMiLi2vJxzcdTX;
                 dropdown_3 = dropdown_3.SetPositionSize(Y_In_5, X_In_5, rectangleAnchor_10); 
             } 
             
@@ -292,7 +279,7 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
             var dropdown_4 = this.__p_NxG6pssSLAwOBiRwccni5R;
             dropdown_4 = Dropdown_FYxb6jIhFIkQds4Htg9s7p<int>.Create(Node_Context.CreateSubContext(@"Hr22PSOYeyMOmsgBMJhCM0", @"NxG6pssSLAwOBiRwccni5R"));
             {
-                var rectangleAnchor_11 = this.__v_MBXL6uT7YZ8MAOiRwDYSbF;
+                var rectangleAnchor_11 = __v_MBXL6uT7YZ8MAOiRwDYSbF;
                 dropdown_4 = dropdown_4.SetPositionSize(Y_In_3, X_In_3, rectangleAnchor_11); 
             } 
             
@@ -319,7 +306,7 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
             var integerUpDown = this.__p_NffBDiWY4kQNoazwIuv8n7;
             integerUpDown = IntegerUpDown_EQeMZPEPS1FNW749iyHa7m.Create(Node_Context.CreateSubContext(@"Hr22PSOYeyMOmsgBMJhCM0", @"NffBDiWY4kQNoazwIuv8n7"));
             {
-                var rectangleAnchor_12 = this.__v_ILZRuJO0FppLqNLVcQ4NxN;
+                var rectangleAnchor_12 = __v_ILZRuJO0FppLqNLVcQ4NxN;
                 integerUpDown = integerUpDown.SetPositionSize(Y_In_4, X_In_4, rectangleAnchor_12); 
             }
             {
@@ -338,7 +325,7 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
             var textField = this.__p_DD0YtPLAaPrMB3H1M7haMz;
             textField = TextField_IRGgOZCyNdaN5WikIvn2DO.Create(Node_Context.CreateSubContext(@"Hr22PSOYeyMOmsgBMJhCM0", @"DD0YtPLAaPrMB3H1M7haMz"));
             {
-                var rectangleAnchor_13 = this.__v_NnEyO4TUz7bMLkD8d8XZoV;
+                var rectangleAnchor_13 = __v_NnEyO4TUz7bMLkD8d8XZoV;
                 textField = textField.SetPositionAndSize(Y_In_6, X_In_6, rectangleAnchor_13); 
             }
             {
@@ -354,7 +341,7 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
             var radioGroup = this.__p_AnUmaxKHWyONTObLd6dbSU;
             radioGroup = RadioGroup_F4ctQCxH92sMOCxoqvqGJs.Create(Node_Context.CreateSubContext(@"Hr22PSOYeyMOmsgBMJhCM0", @"AnUmaxKHWyONTObLd6dbSU"));
             {
-                var rectangleAnchor_14 = this.__v_HgU1zIIKKLNPVObCWPVBtM;
+                var rectangleAnchor_14 = __v_HgU1zIIKKLNPVObCWPVBtM;
                 radioGroup = radioGroup.SetPositionSize(Y_In_, X_In_, rectangleAnchor_14); 
             }
             {
@@ -380,7 +367,7 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
             var radioGroup_2 = this.__p_EqsQrxga1r4N4vOsfs6y4N;
             radioGroup_2 = RadioGroup_F4ctQCxH92sMOCxoqvqGJs.Create(Node_Context.CreateSubContext(@"Hr22PSOYeyMOmsgBMJhCM0", @"EqsQrxga1r4N4vOsfs6y4N"));
             {
-                var rectangleAnchor_15 = this.__v_HdMIDo43ldlPOGZnqcdVKl;
+                var rectangleAnchor_15 = __v_HdMIDo43ldlPOGZnqcdVKl;
                 radioGroup_2 = radioGroup_2.SetPositionSize(Y_In_15, X_In_15, rectangleAnchor_15); 
             }
             {

@@ -1,5 +1,4 @@
 using System;
-using VL.Lib.Basics.Resources;
 using System.Reactive.Linq;
 using System.Runtime.CompilerServices;
 using VL.Core;

@@ -1,16 +1,11 @@
 namespace _LorroZa4MRSMCreatorM1_5_5_.Main {
     using VL.Core;
     using VL.Lib.IO;
-    using VL.Lib.IO.Notifications;
-    using VL.Lib.Basics.Resources;
     using VL.Core.CompilerServices;
-    using VL.Core.Reactive;
     using VL.Skia;
-    using VL.Audio;
     using System;
     
     
-    [System.Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId=3692, DocumentId="Hr22PSOYeyMOmsgBMJhCM0", PersistentId="LIBAfreSaEwOwepTiaNzAX", Name="RSGlobalparameters")]
     [VL.Core.CompilerServices.NameAttribute("RSGlobalparameters")]
     [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]

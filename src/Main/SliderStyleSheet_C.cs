@@ -15,13 +15,8 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
     using global::SkiaSharp;
     using global::VL.Lib.Collections;
     using global::VL.Lib.IO;
-    using global::VL.Lib.Basics.Resources;
-    using global::VL.CoreLib;
     using global::VL.Core;
     using global::VL.Core.CompilerServices;
-    using global::VL.Core.Diagnostics;
-    using global::VL.Core.Import;
-    using global::VL.Core.Reactive;
     using global::VL.Skia;
     
     /// <summary>

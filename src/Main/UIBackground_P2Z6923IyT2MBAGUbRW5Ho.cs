@@ -4,7 +4,6 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
     using global::Stride.Core.Mathematics;
     using global::VL.Lib.Mathematics;
     using global::VL.Lib.Animation;
-    using global::VL.Lib.Basics.Resources;
     using global::VL.Core.CompilerServices;
     using global::VL.Skia;
     using global::VL.Core;

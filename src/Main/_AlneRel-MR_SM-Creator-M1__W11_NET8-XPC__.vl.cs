@@ -5,7 +5,6 @@ using VL.Core.CompilerServices;
 #pragma warning disable 219, 162
 namespace _LorroZa4MRSMCreatorM1_5_5_.Main
 {
-    [Serializable]
     [VL.AppServices.CompilerServices.Element(TracingId = 1473u, DocumentId = "Hr22PSOYeyMOmsgBMJhCM0", PersistentId = "VgsB2SW3bvNLhlNom0LGKw", Name = "RSEditUI")]
     [Name("RSEditUI")]
     [Smell(SymbolSmell.NoDefaultProperties)]

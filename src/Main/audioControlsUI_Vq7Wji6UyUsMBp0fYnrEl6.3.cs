@@ -4,55 +4,25 @@ using VL.Core.CompilerServices;
 using VL.Lib.Collections;
 using VL.Lib.Mathematics;
 using CM = _CoreLibBasics_.Control;
-using CNV = VL.Core.Import.ConverterRegistry;
 using _2D = _CoreLibBasics_._2D;
 using _3D = _CoreLibBasics_._3D;
-using _4D = _CoreLibBasics_._4D;
 using _A1 = _CoreLibBasics_.Animation;
 using _C1 = _VL_Collections_.Collections;
 using _E = _VL_Elementa_;
 using _P = _CoreLibBasics_.Primitive;
-using _T = _VL_Time_.Time;
 using _VL_Collections_.Collections;
-using _VL_CoreLib_.CoreLib;
-using _VL_Elementa_Component_;
-using _VL_Elementa_Component_Bounds_.Elementa.Component.Bounds;
-using _VL_Elementa_Component_Control_.Elementa.Component.Control;
-using _VL_Elementa_Component_Gradient_.Elementa.Component.Gradient;
-using _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable;
-using _VL_Elementa_Component_RelativeBounds_.Elementa.Component.RelativeBounds;
-using _VL_Elementa_Component_Scrollable_.Elementa.Component.Scrollable;
 using _VL_Elementa_Component_ScrollableValue_.Elementa.Component;
 using _VL_Elementa_Component_Style_.Elementa.Component;
 using _VL_Elementa_Component_Style_.Elementa.Component.Property;
-using _VL_Elementa_Component_Transform_.Elementa.Component.Transform;
-using _VL_Elementa_Constraints_.Elementa.Constraints;
 using _VL_Elementa_Core_.Elementa.Component;
 using _VL_Elementa_Core_.Elementa.Core;
-using _VL_Elementa_Core_.Elementa.Layout.WindowingSystem;
-using _VL_Elementa_Effect_.Elementa.Effect;
-using _VL_Elementa_Event_.Elementa.Event;
-using _VL_Elementa_Gesture_.Elementa.Gesture;
-using _VL_Elementa_Layout_Arrangement_.Elementa.Layout.Arrangement;
-using _VL_Elementa_Layout_Individual_.Elementa.Layout.Individual;
-using _VL_Elementa_Layout_Positioning_.Elementa.Layout.Positioning;
-using _VL_Elementa_Layout_Sizing_.Elementa.Layout.Sizing;
-using _VL_Elementa_Layout_Transition_.Elementa.Layout.Transition;
-using _VL_Elementa_Layout_Window_.Elementa.Layout.Window;
 using _VL_Elementa_Query_.Elementa.Query.Validation;
-using _VL_Elementa_Query_.Elementa.Query.Relationship;
-using _VL_Elementa_Widget_.Elementa.Widget;
-using _VL_Elementa_Widget_Button_.Elementa.Widget;
-using _VL_Elementa_Widget_Canvas_.Elementa.Widget;
 using _VL_Elementa_Widget_Label_.Elementa.Widget;
 using _VL_Elementa_Widget_LayerElementum_.Elementa.Widget;
-using _VL_Elementa_Widget_Progress_.Elementa.Widget;
 using _VL_Elementa_Widget_Rotary_.Elementa.Widget;
 using _VL_Elementa_Widget_RadioGroup_.Elementa.Widget;
 using _VL_Elementa_Widget_Slider_.Elementa.Widget;
 using _VL_Elementa_Widget_Toggle_.Elementa.Widget;
-using _VL_Elementa_Widget_WindowRoot_.Elementa.Widget;
-using _VL_System_.System;
 
 
 #pragma warning disable 0219
@@ -66,7 +36,7 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
     /// </summary>
     [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 5408u, DocumentId = "Hr22PSOYeyMOmsgBMJhCM0", PersistentId = "Vq7Wji6UyUsMBp0fYnrEl6", Name = "audioControlsUI")]
-    [global::System.Serializable, VL.Core.CompilerServices.NameAttribute("audioControlsUI")]
+    [VL.Core.CompilerServices.NameAttribute("audioControlsUI")]
     public sealed partial class audioControlsUI_Vq7Wji6UyUsMBp0fYnrEl6 : VL.Core.PatchedObject<audioControlsUI_Vq7Wji6UyUsMBp0fYnrEl6>, IDisposable
     {
 #pragma warning restore 0219

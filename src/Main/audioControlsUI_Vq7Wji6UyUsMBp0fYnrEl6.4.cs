@@ -1,19 +1,7 @@
 namespace _LorroZa4MRSMCreatorM1_5_5_.Main {
-    using VL.Audio;
     using VL.Core;
-    using VL.Core.Diagnostics;
-    using VL.Core.Graph;
-    using VL.Core.Import;
-    using VL.Core.PortableAttributes;
-    using VL.Lib.Animations;
-    using VL.Lib.Basics.Imaging;
-    using VL.Lib.Basics.Resources;
     using VL.Lib.Collections;
     using VL.Skia;
-    using VL.Skia.Egl;
-    using VL.UI.Core;
-    using VL.UI.Core.Input;
-    using VL.UI.Core.Styling;
     using m = System.Reactive.Linq.Observable;
     
     

@@ -5,8 +5,6 @@ using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Lib.Basics.Resources;
-using VL.Lib.Basics.Imaging;
 using VL.Lib.Mathematics;
 using VL.Skia;
 using VL.Lib.Collections;
@@ -15,7 +13,6 @@ using System.Reactive.Subjects;
 
 namespace _LorroZa4MRSMCreatorM1_5_5_.Main
 {
-    [Serializable]
     [VL.Core.CompilerServices.NameAttribute(@"audioControlsUI")]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 5408u, DocumentId = @"Hr22PSOYeyMOmsgBMJhCM0", PersistentId = @"Vq7Wji6UyUsMBp0fYnrEl6", Name = @"audioControlsUI")]
     [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]

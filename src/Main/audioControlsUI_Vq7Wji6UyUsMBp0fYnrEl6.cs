@@ -2,7 +2,6 @@ using System;
 
 namespace _LorroZa4MRSMCreatorM1_5_5_.Main
 {
-		[System.Serializable]
 		[VL.AppServices.CompilerServices.ElementAttribute(TracingId = 5408u, DocumentId = "Hr22PSOYeyMOmsgBMJhCM0", PersistentId = "Vq7Wji6UyUsMBp0fYnrEl6", Name = "audioControlsUI")]
 		[VL.Core.CompilerServices.NameAttribute(name: "audioControlsUI")]
 		[VL.Core.CompilerServices.SmellAttribute(smell: ((VL.Core.SymbolSmell)(8)))]

@@ -3,7 +3,6 @@ using global::System.Collections.Generic;
 using global::System.Linq;
 using global::System.Reflection;
 using global::System.Diagnostics;
-using global::System.Collections.Immutable;
 using global::System.Runtime.InteropServices;
 using global::System.Runtime.CompilerServices;
 using global::VL.Core;

@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.Import;
 using Convert = System.Convert;
 using VL.Lib.Collections;
 using VL.Lib.Mathematics;

@@ -45,7 +45,7 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.__auto
             this.SavedInput = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.Tuple<int, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>, VL.Lib.Collections.Spread<VL.Lib.Mathematics.TweenerTransition>>>();
             this.SelectedFilter = 0;
             this.AudioSourcesel = 0;
-            this.Parameters_out = _CoreLibBasics_.Primitive.Tuple__3_Items._Operations_.CreateDefault<int, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>, VL.Lib.Collections.Spread<VL.Lib.Mathematics.TweenerTransition>, _LorroZa4MRSMCreatorM1_5_5_.__auto.__AdaptiveImplementations__Hr22PSOYeyMOmsgBMJhCM0>();
+            this.Parameters_out = _CoreLibBasics_.Primitive.Tuple__3_Items._Operations_.CreateDefault<int, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>, VL.Lib.Collections.Spread<VL.Lib.Mathematics.TweenerTransition>, _LorroZa4MRSMCreatorM1_5_5_.__AdaptiveImplementations__Hr22PSOYeyMOmsgBMJhCM0>();
             // BPM, MIDI device, driver index and channel count all start at zero until the audio
             // and MIDI managers report real values; code that divides by BPM must handle zero.
             this.BPM = 0;
@@ -85,7 +85,7 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.__auto
             this.__p_JqINAXDAUNFOFecR95CPyH = _LorroZa4MRSMCreatorM1_5_5_.Main.GlobalUI_PyXmKr8QazrMLPTDbqB0Xl.CreateDefault();
             this.__p_STEOYTAiB4pQT2IPLn7akv = _CoreLibBasics_.Control.FlipFlop_CJjTkCTbntqL2s5d9CL0vC.CreateDefault();
             this.__p_JGRMkpUS9TlMhcnaEr7Kob = _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.CreateDefault();
-            this.__p_PnfHGt0NaTMLIXqksPnqRt = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<string>.CreateDefault<_LorroZa4MRSMCreatorM1_5_5_.__auto.__AdaptiveImplementations__Hr22PSOYeyMOmsgBMJhCM0>();
+            this.__p_PnfHGt0NaTMLIXqksPnqRt = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<string>.CreateDefault<_LorroZa4MRSMCreatorM1_5_5_.__AdaptiveImplementations__Hr22PSOYeyMOmsgBMJhCM0>();
             this.__p_H3G3gfqk5ulOk6koPVoZbA = _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<System.Tuple<VL.Lib.Collections.Spread<int>, string, VL.Lib.Collections.Spread<System.Tuple<int, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>, VL.Lib.Collections.Spread<VL.Lib.Mathematics.TweenerTransition>>>>>.CreateDefault();
             this.__p_NRYeyDfW3dALB8EGJIC3jT = _LorroZa4MRSMCreatorM1_5_5_.Main.ParameterSaverLoader_MYOQR1ZfWC4NVRSM2XOGmW.CreateDefault();
             this.__p_BuRmoud25xpN1EfFIN7oAV = _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<System.Tuple<int, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>, VL.Lib.Collections.Spread<VL.Lib.Mathematics.TweenerTransition>>>.CreateDefault();

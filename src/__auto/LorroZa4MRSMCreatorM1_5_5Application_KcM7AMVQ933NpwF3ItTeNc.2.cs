@@ -10,30 +10,11 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.__auto
     using System.Reactive.Subjects;
     using System.Reactive;
     using System.Runtime.InteropServices;
-    using VL.Animation;
-    using VL.Audio;
-    using VL.CoreLib;
     using VL.Lib.Animation;
-    using VL.Lib.Basics.Color;
-    using VL.Lib.Basics.Commands;
-    using VL.Lib.Basics.Fonts;
-    using VL.Lib.Basics.Geometry;
-    using VL.Lib.Basics.Resources;
-    using VL.Lib.Basics.Video;
-    using VL.Lib.Basics;
     using VL.Lib.Collections;
-    using VL.Lib.Control;
-    using VL.Lib.Dataflow;
-    using VL.Lib.IO.Csv;
     using VL.Lib.IO;
-    using VL.Lib.Mathematics.Interpolation;
     using VL.Lib.Mathematics;
-    using VL.Lib.Mathematics.Primitives;
     using VL.Lib.Text;
-    using VL.Lib.Web;
-    using VL.Model;
-    using VL.Serialization.FSPickler;
-    using VL.Serialization.Raw;
     
     public sealed partial class LorroZa4MRSMCreatorM1_5_5Application_KcM7AMVQ933NpwF3ItTeNc : VL.Core.PatchedObject<LorroZa4MRSMCreatorM1_5_5Application_KcM7AMVQ933NpwF3ItTeNc>, System.IDisposable
     {

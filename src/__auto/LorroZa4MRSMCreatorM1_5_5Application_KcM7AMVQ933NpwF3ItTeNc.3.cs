@@ -1,5 +1,4 @@
 namespace _LorroZa4MRSMCreatorM1_5_5_.@__auto;
-[global::System.Serializable]
 [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 10609u, DocumentId = "Hr22PSOYeyMOmsgBMJhCM0", PersistentId = "KcM7AMVQ933NpwF3ItTeNc", Name = "AlneRel-RS-Creator-1.5.5Application")]
 [global::VL.Core.CompilerServices.NameAttribute("AlneRel-RS-Creator-1.5.5Application")]
 [global::VL.Core.CompilerServices.CategoryAttribute("Main")]

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Stride.Core.Mathematics;
-using VL.Lib.Basics.Resources;
 using VL.Core;
 using VL.Lib;
-using VL.Lib.Basics;
 using VL.Skia;
 using Stride.Core;
 using VL.Lib.Mathematics;

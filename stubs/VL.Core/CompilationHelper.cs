@@ -97,7 +97,7 @@ namespace VL.AppServices
         static object MakeSpread(Type itemType, IEnumerable<object> items)
             => typeof(CompilationHelper).GetMethod(nameof(ToSpread), BindingFlags.NonPublic | BindingFlags.Static).MakeGenericMethod(itemType).Invoke(null, new object[] { items });
 
-        static Spread<T> ToSpread<T>(IEnumerable<object> items) => new SpreadBuilder<T>().AddRange(items.Cast<T>()).Commit();
+        static Spread<T> ToSpread<T>(IEnumerable<object> items) => VL.Core.Utils.CollectionBuilders.GetBuilder<T>(null, 4).AddRange(items.Cast<T>()).Commit();
 
         /// <summary>The value stored under <paramref name="key"/>, or the existing one when there is none.</summary>
         public static T GetValueOrExisting<T>(IReadOnlyDictionary<string, object> values, string key, ref T existing)

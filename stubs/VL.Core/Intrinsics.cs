@@ -75,13 +75,13 @@ namespace VL.AppServices.CompilerServices.Intrinsics
         public sealed class Iterator
         {
             readonly ImmutableLifetimeManager manager;
-            readonly SpreadBuilder<object> builder;
+            readonly VL.Core.Utils.CollectionBuilders.SpreadBuilder<object> builder;
             int position;
 
             internal Iterator(ImmutableLifetimeManager manager)
             {
                 this.manager = manager;
-                builder = new SpreadBuilder<object>(manager.states, manager.states.Count);
+                builder = VL.Core.Utils.CollectionBuilders.GetBuilder(manager.states, manager.states.Count);
             }
 
             /// <summary>The state of the next slice, when the previous frame had one of this type.</summary>

@@ -30,54 +30,6 @@ namespace VL.Lib.Collections
         public override string ToString() => "Spread<" + typeof(T).Name + ">[" + string.Join(", ", items) + "]";
     }
 
-    /// <summary>Collects items and commits them to a spread.</summary>
-    public class SpreadBuilder<T>
-    {
-        readonly Spread<T> previous;
-        readonly List<T> items;
-
-        public SpreadBuilder(Spread<T> previous = null, int capacity = 4)
-        {
-            this.previous = previous;
-            items = new List<T>(Math.Max(capacity, 0));
-        }
-
-        public int Count => items.Count;
-
-        public SpreadBuilder<T> Add(T item)
-        {
-            items.Add(item);
-            return this;
-        }
-
-        public SpreadBuilder<T> AddRange(IEnumerable<T> range)
-        {
-            items.AddRange(range);
-            return this;
-        }
-
-        /// <summary>The previous spread when it holds the same items, else a new one.</summary>
-        public Spread<T> Commit()
-        {
-            if (previous != null && SameItems(previous))
-                return previous;
-            if (items.Count == 0)
-                return Spread<T>.Empty;
-            return new Spread<T>(items.ToArray());
-        }
-
-        bool SameItems(Spread<T> spread)
-        {
-            if (spread.Count != items.Count)
-                return false;
-            var comparer = EqualityComparer<T>.Default;
-            for (int i = 0; i < items.Count; i++)
-                if (!comparer.Equals(spread.items[i], items[i]))
-                    return false;
-            return true;
-        }
-    }
-
     /// <summary>Room for the nested types that VL keeps beside Spread&lt;T&gt;.</summary>
     public static class Spread
     {
