@@ -219,6 +219,98 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
             return __this__;
         }
         
+        /// <summary>
+        /// Sends the cues' values every frame while Enabled_In is true, through both clients (ports
+        /// 4499 and 4498) to the host named by OSCaddress_In. For each cue index i each client sends
+        /// three messages, each with the index (int) and one value (float): /A4TCBang with the bang,
+        /// /A4TCADSR with the envelope and /A4TCTime with the transition time. Nothing compares
+        /// with the previous frame, so the values are sent whether they changed or not.
+        /// </summary>
+        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId=("Hr22PSOYeyMOmsgBMJhCM0"), PersistentId=("UdrFBxy80Qcv9CrBJcamGl"), Name=("Update"))]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
+        [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.AppUpdate)]
+        public OSCManager_F483KpbtW9EQF5MTGWL2G2 Update([VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("LocalHost", false)] string OSCaddress_In, bool Enabled_In, VL.Lib.Collections.Spread<float> Bangs_In, VL.Lib.Collections.Spread<float> Impulses_In, VL.Lib.Collections.Spread<float> TransitionTime_In)
+        {
+            // Both clients take the same host; each keeps it in its own slot.
+            string server1 = OSCaddress_In;
+            string server2 = OSCaddress_In;
+            int port1 = __slot_UuM8fAA5gkQLvl9HEQBVuZ;
+            int port2 = __slot_SzsuEHgBve0Lbx2ScnpEcg;
+            // One index per cue. An empty input spread (e.g. before the first frame's values
+            // exist) gives no indices, so nothing is sent.
+            _VL_Collections_.Collections.Spread._Operations_.Count<float>(Bangs_In, out int bangCount);
+            _VL_Collections_.Collections.Spread._Operations_.Count<float>(Impulses_In, out int impulseCount);
+            _VL_Collections_.Collections.Spread._Operations_.Count<float>(TransitionTime_In, out int transitionCount);
+            int cueCount = VL.AppServices.CompilationHelper.GetMaxCount(bangCount, impulseCount, transitionCount);
+            
+            var client1 = __p_FUY0B6BwaywNi3zuCMwQqc;
+            var range1 = __p_OjDCyU8wpu5MJCkPHJRVun;
+            range1 = range1.Update(0, cueCount, out VL.Lib.Collections.Spread<int> indices1);
+            if (Enabled_In)
+            {
+                foreach (var index in indices1)
+                {
+                    _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(Bangs_In, 0f, index, out float bang);
+                    _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(Impulses_In, 0f, index, out float impulse);
+                    _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(TransitionTime_In, 0f, index, out float transition);
+                    var bangMessage = _VL_IO_OSC_.IO.OSC.SerializationContext_C.CreateDefault();
+                    _VL_IO_OSC_.IO.OSC._Operations_.ArgsToData(bangMessage, index, out bangMessage);
+                    _VL_IO_OSC_.IO.OSC._Operations_.ArgsToData(bangMessage, bang, out bangMessage);
+                    client1 = client1.Send(server1, port1, __slot_NXO1kBsgsKSPQ7NkFn43Ck, bangMessage);
+                    var adsrMessage = _VL_IO_OSC_.IO.OSC.SerializationContext_C.CreateDefault();
+                    _VL_IO_OSC_.IO.OSC._Operations_.ArgsToData(adsrMessage, index, out adsrMessage);
+                    _VL_IO_OSC_.IO.OSC._Operations_.ArgsToData(adsrMessage, impulse, out adsrMessage);
+                    client1 = client1.Send(server1, port1, __slot_DIBBWVKTYCIOqMOOWVgV2Z, adsrMessage);
+                    var timeMessage = _VL_IO_OSC_.IO.OSC.SerializationContext_C.CreateDefault();
+                    _VL_IO_OSC_.IO.OSC._Operations_.ArgsToData(timeMessage, index, out timeMessage);
+                    _VL_IO_OSC_.IO.OSC._Operations_.ArgsToData(timeMessage, transition, out timeMessage);
+                    client1 = client1.Send(server1, port1, __slot_G7orOv83RQANYxKrvNqAvu, timeMessage);
+                }
+            }
+            
+            // The second client repeats the same three messages on its own port and addresses.
+            var client2 = __p_EkG9ZYeJkBfPL7nlwvqefU;
+            var range2 = __p_PBAKPAL6U7NLO8LuOz7zY9;
+            range2 = range2.Update(0, cueCount, out VL.Lib.Collections.Spread<int> indices2);
+            if (Enabled_In)
+            {
+                foreach (var index in indices2)
+                {
+                    _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(Bangs_In, 0f, index, out float bang);
+                    _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(Impulses_In, 0f, index, out float impulse);
+                    _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(TransitionTime_In, 0f, index, out float transition);
+                    var bangMessage = _VL_IO_OSC_.IO.OSC.SerializationContext_C.CreateDefault();
+                    _VL_IO_OSC_.IO.OSC._Operations_.ArgsToData(bangMessage, index, out bangMessage);
+                    _VL_IO_OSC_.IO.OSC._Operations_.ArgsToData(bangMessage, bang, out bangMessage);
+                    client2 = client2.Send(server2, port2, __slot_AG8aezCXxYqOrCmlQD4etR, bangMessage);
+                    var adsrMessage = _VL_IO_OSC_.IO.OSC.SerializationContext_C.CreateDefault();
+                    _VL_IO_OSC_.IO.OSC._Operations_.ArgsToData(adsrMessage, index, out adsrMessage);
+                    _VL_IO_OSC_.IO.OSC._Operations_.ArgsToData(adsrMessage, impulse, out adsrMessage);
+                    client2 = client2.Send(server2, port2, __slot_LF6xGjl1H9XPznt1ihsdTc, adsrMessage);
+                    var timeMessage = _VL_IO_OSC_.IO.OSC.SerializationContext_C.CreateDefault();
+                    _VL_IO_OSC_.IO.OSC._Operations_.ArgsToData(timeMessage, index, out timeMessage);
+                    _VL_IO_OSC_.IO.OSC._Operations_.ArgsToData(timeMessage, transition, out timeMessage);
+                    client2 = client2.Send(server2, port2, __slot_Ujmm1ZVqMMKONe6QcOT5oR, timeMessage);
+                }
+            }
+            
+            // The inputs are kept in the fields. __WITH__ applies the immutable/mutable rule: an
+            // immutable context gets a changed copy (or this, when nothing changed), a mutable one
+            // is written in place.
+            return __WITH__(
+                __slot_QgXZ0fJKOuSPewvPPhu1Oc: server1, 
+                __slot_IJPLWtrjPEWQdhx6nqSERT: Enabled_In, 
+                __slot_Vk5ZOr4QbNaLJA6RLL56HM: server2, 
+                Bangs: Bangs_In, 
+                Impulses: Impulses_In, 
+                TransitionTime: TransitionTime_In, 
+                OSCaddress: OSCaddress_In, 
+                __p_FUY0B6BwaywNi3zuCMwQqc: client1, 
+                __p_EkG9ZYeJkBfPL7nlwvqefU: client2, 
+                __p_OjDCyU8wpu5MJCkPHJRVun: range1, 
+                __p_PBAKPAL6U7NLO8LuOz7zY9: range2);
+        }
+        
         [VL.AppServices.CompilerServices.ElementAttribute(TracingId=(127), DocumentId=("Hr22PSOYeyMOmsgBMJhCM0"), PersistentId=("FUB7K9DredpQq3quFKgGcw"), Name=("OSCClient"), IsManaged=(true), IsAutoGenerated=(true))]
         public _VL_IO_OSC_.IO.OSC.OSCClient_C __p_FUY0B6BwaywNi3zuCMwQqc;
         
