@@ -19,10 +19,10 @@ namespace _CoreLibBasics_.Animation
             TweenerTransition attackCurve, TweenerMode attackMode, TweenerTransition decayCurve, TweenerMode decayMode,
             TweenerTransition releaseCurve, TweenerMode releaseMode)
         {
-            Attack = Math.Max(0, attack);
-            Decay = Math.Max(0, decay);
-            Sustain = Math.Max(0, sustain);
-            Release = Math.Max(0, release);
+            Attack = global::System.Math.Max(0, attack);
+            Decay = global::System.Math.Max(0, decay);
+            Sustain = global::System.Math.Max(0, sustain);
+            Release = global::System.Math.Max(0, release);
             Level = level;
             MaxLevel = maxLevel;
             AttackCurve = attackCurve;
@@ -126,7 +126,7 @@ namespace _CoreLibBasics_.Animation
 
         float ValueAt(int s)
         {
-            var t = (float)(stageTime / Math.Max(Duration(s), 1e-9));
+            var t = (float)(stageTime / global::System.Math.Max(Duration(s), 1e-9));
             switch (s)
             {
                 case Attack: return Lerp(attackStart, settings.MaxLevel, Tweener.Ease(settings.AttackCurve, settings.AttackMode, t));
@@ -147,7 +147,7 @@ namespace _CoreLibBasics_.Animation
     {
         public static float Ease(TweenerTransition transition, TweenerMode mode, float t)
         {
-            t = Math.Max(0, Math.Min(1, t));
+            t = global::System.Math.Max(0, global::System.Math.Min(1, t));
             switch (mode)
             {
                 case TweenerMode.Out: return 1 - In(transition, 1 - t);
@@ -161,16 +161,16 @@ namespace _CoreLibBasics_.Animation
         {
             switch (transition)
             {
-                case TweenerTransition.Sine: return 1 - (float)Math.Cos(t * Math.PI / 2);
+                case TweenerTransition.Sine: return 1 - (float)global::System.Math.Cos(t * global::System.Math.PI / 2);
                 case TweenerTransition.Quadratic: return t * t;
                 case TweenerTransition.Cubic: return t * t * t;
                 case TweenerTransition.Quartic: return t * t * t * t;
                 case TweenerTransition.Quintic: return t * t * t * t * t;
-                case TweenerTransition.Exponential: return t <= 0 ? 0 : (float)Math.Pow(2, 10 * (t - 1));
-                case TweenerTransition.Circular: return 1 - (float)Math.Sqrt(1 - t * t);
+                case TweenerTransition.Exponential: return t <= 0 ? 0 : (float)global::System.Math.Pow(2, 10 * (t - 1));
+                case TweenerTransition.Circular: return 1 - (float)global::System.Math.Sqrt(1 - t * t);
                 case TweenerTransition.Elastic:
                     // Period 0.3 of the unit interval, amplitude 1.
-                    return t <= 0 || t >= 1 ? t : -(float)(Math.Pow(2, 10 * (t - 1)) * Math.Sin((t - 1.075) * 2 * Math.PI / 0.3));
+                    return t <= 0 || t >= 1 ? t : -(float)(global::System.Math.Pow(2, 10 * (t - 1)) * global::System.Math.Sin((t - 1.075) * 2 * global::System.Math.PI / 0.3));
                 case TweenerTransition.Back:
                     const float s = 1.70158f;
                     return t * t * ((s + 1) * t - s);

@@ -32,7 +32,7 @@ namespace _CoreLibBasics_.Animation
             phase += delta / period;
             if (phase >= 1)
             {
-                var wraps = Math.Floor(phase);
+                var wraps = global::System.Math.Floor(phase);
                 phase -= wraps;
                 cycles += (int)wraps;
                 onNewCycle = true;

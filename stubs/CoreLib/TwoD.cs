@@ -33,8 +33,8 @@ namespace _CoreLibBasics_._2D.RectangleAnchor
 
     public static class _Operations_
     {
-        /// <summary>The anchor of a pin left at its default: Center (the patches store every other choice, e.g. "TopLeft", by name).</summary>
-        public static RectangleAnchor CreateDefault() => RectangleAnchor.Center;
+        /// <summary>The anchor of a pin left at its default: the top left corner, the origin of the windows' space.</summary>
+        public static RectangleAnchor CreateDefault() => RectangleAnchor.TopLeft;
     }
 }
 

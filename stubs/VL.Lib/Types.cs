@@ -7,11 +7,11 @@ namespace VL.Lib.Mathematics
     /// <summary>Which point of a rectangle its position names.</summary>
     public enum RectangleAnchor
     {
-        Center,
         TopLeft,
         TopCenter,
         TopRight,
         CenterLeft,
+        Center,
         CenterRight,
         BottomLeft,
         BottomCenter,
