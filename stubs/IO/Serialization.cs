@@ -18,7 +18,7 @@ namespace _System_Serialization_.System.Serialization
     // A null string, spread or tuple is an empty element with Null="true". The root element is called Value. A project:
     // <Value>
     //   <Item1><Item>120</Item><Item>0</Item><Item>1</Item><Item>0</Item></Item1>
-    //   <Item2>127.0.0.1</Item2>
+    //   <Item2>LocalHost</Item2>
     //   <Item3>
     //     <Item>
     //       <Item1>0</Item1>
@@ -36,9 +36,9 @@ namespace _System_Serialization_.System.Serialization
             => result = Write("Value", typeof(T), value);
 
         /// <summary>
-        /// An absent or empty element (no text, no children; the default element) gives the type's default: null for a
-        /// tuple, an empty spread, "", 0, false, the enum entry of value 0. So does an element that doesn't fit T (reported
-        /// through Trace).
+        /// An absent or empty element (no text, no children; the default element) gives the type's default: a tuple of its
+        /// items' defaults, an empty spread, "", 0, false, the enum entry of value 0. So does an element that doesn't fit T
+        /// (reported through Trace).
         /// </summary>
         public static void Deserialize<T>(XElement element, NodeContext context, out T result)
         {
@@ -49,7 +49,7 @@ namespace _System_Serialization_.System.Serialization
             catch (Exception e) when (e is FormatException || e is OverflowException || e is ArgumentException)
             {
                 Trace.TraceError($"Deserialize: {typeof(T)} cannot be read from this element: {e.Message}");
-                result = default;
+                result = (T)Read(null, typeof(T));
             }
         }
 
@@ -93,10 +93,8 @@ namespace _System_Serialization_.System.Serialization
                 return MakeSpread(itemType, (element?.Elements("Item") ?? Enumerable.Empty<XElement>()).Select(e => Read(e, itemType)).ToList());
             if (IsTuple(type))
             {
-                if (element == null || !element.HasElements)
-                    return null;
                 var itemTypes = type.GetGenericArguments();
-                var items = itemTypes.Select((itemT, i) => Read(element.Element("Item" + (i + 1)), itemT)).ToArray();
+                var items = itemTypes.Select((itemT, i) => Read(element?.Element("Item" + (i + 1)), itemT)).ToArray();
                 return type.GetConstructor(itemTypes).Invoke(items);
             }
             var text = element?.Value ?? "";
