@@ -31,7 +31,7 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main.GlobalSystemFolder
             using (VL.Core.AppHost.Frame c = __fallback___1.MakeCurrentIfNone())
             {
               Path ProjectsPath_Out_Copy;
-              ((GlobalSystemFolder_R.Create(nc_3.CreateSubContext("Hr22PSOYeyMOmsgBMJhCM0", "EohbWetCebmHXHW9YeDCMv"))
+              _ = ((GlobalSystemFolder_R.Create(nc_3.CreateSubContext("Hr22PSOYeyMOmsgBMJhCM0", "EohbWetCebmHXHW9YeDCMv"))
                 .GetProjectPath(out (ProjectsPath_Out_Copy))))
                 ;
               return (ProjectsPath_Out_Copy);
