@@ -1,4 +1,4 @@
-// Stand-in for VL.Elementa's Dropdown (a click opens the list of entries on top of everything, a click on an entry picks it) and DropdownEnum (field type only).
+// Stand-in for VL.Elementa's Dropdown (a click opens the list of entries on top of everything, a click on an entry picks it) and DropdownEnum (the same over an enum's values).
 using System;
 using System.Collections.Generic;
 using SkiaSharp;
@@ -178,9 +178,41 @@ namespace _VL_Elementa_Widget_Dropdown_.Elementa.Widget
         public void Dispose() { }
     }
 
-    /// <summary>A dropdown over the values of an enum; only used as a field type so far.</summary>
+    /// <summary>A dropdown over the values of an enum, labelled by their names (src only holds it in a field so far).</summary>
     public sealed class DropdownEnum_SjBQMzmsycfNpA9DQZnLQ1<T> : IDisposable
     {
+        readonly DropdownElement<T> element = new DropdownElement<T>();
+        readonly ExternalValue<T> external = new ExternalValue<T>();
+
+        DropdownEnum_SjBQMzmsycfNpA9DQZnLQ1()
+        {
+            if (typeof(T).IsEnum)
+            {
+                var values = (T[])Enum.GetValues(typeof(T));
+                element.Entries = VL.Core.Utils.CollectionBuilders.GetBuilder<T>(null, values.Length).AddRange(values).Commit();
+                element.Labels = VL.Core.Utils.CollectionBuilders.GetBuilder<string>(null, values.Length).AddRange(Enum.GetNames(typeof(T))).Commit();
+            }
+        }
+
+        public static DropdownEnum_SjBQMzmsycfNpA9DQZnLQ1<T> Create(NodeContext nodeContext) => new DropdownEnum_SjBQMzmsycfNpA9DQZnLQ1<T>();
+
+        public static DropdownEnum_SjBQMzmsycfNpA9DQZnLQ1<T> CreateDefault() => new DropdownEnum_SjBQMzmsycfNpA9DQZnLQ1<T>();
+
+        public DropdownEnum_SjBQMzmsycfNpA9DQZnLQ1<T> SetPositionSize(Vector2 position, Vector2 size, RectangleAnchor anchor) { element.Place(position, size, anchor); return this; }
+
+        public DropdownEnum_SjBQMzmsycfNpA9DQZnLQ1<T> SetValue(T value, bool force, bool notify)
+        {
+            if (external.ShouldApply(value, force))
+                element.Value = value;
+            return this;
+        }
+
+        public DropdownEnum_SjBQMzmsycfNpA9DQZnLQ1<T> GetValue(out T value) { value = element.Value; return this; }
+
+        public DropdownEnum_SjBQMzmsycfNpA9DQZnLQ1<T> SetExternalComponents(Spread<IComponent_I> components) { element.Components = components ?? Spread<IComponent_I>.Empty; return this; }
+
+        public DropdownEnum_SjBQMzmsycfNpA9DQZnLQ1<T> GetWidget(out IElementum_I widget) { widget = element; return this; }
+
         public void Dispose() { }
     }
 }
