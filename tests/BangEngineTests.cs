@@ -17,7 +17,7 @@ public class BangEngineTests
         SpreadOf(SpreadOf(fftRow), SpreadOf(stepRow), SpreadOf(0f, 0.23f, 0f, 0f, 0f), SpreadOf(new float[10]), SpreadOf(0f, 0f)),
         SpreadOf(TweenerTransition.Linear, TweenerTransition.Linear, TweenerTransition.Linear));
 
-    /// <summary>Runs the engine for the given spectra, a frame of 1/60 s each, at 120 BPM, and gives each frame's bangs and envelopes.</summary>
+    /// <summary>Runs the engine for the given spectra, a frame of 1/60 s each, at 90 BPM, and gives each frame's bangs and envelopes.</summary>
     static List<(float[] bangs, float[] envelopes)> Run(Cue cue, IEnumerable<float[]> spectra)
     {
         var results = new List<(float[], float[])>();
@@ -29,7 +29,7 @@ public class BangEngineTests
             foreach (var spectrum in spectra)
             {
                 host.FrameClock.Advance(++frame / 60.0);
-                engine = engine.Update(SpreadOf(cue), SpreadOf(spectrum), SpreadOf(120, 0, 0, 0), false, Spread<bool>.Empty, SpreadOf(new float[8]), SpreadOf(0f),
+                engine = engine.Update(SpreadOf(cue), SpreadOf(spectrum), SpreadOf(90, 0, 0, 0), false, Spread<bool>.Empty, SpreadOf(new float[8]), SpreadOf(0f),
                     out var bangs, out var envelopes, out _, out _, out _, out _, out _);
                 results.Add((bangs.ToArray(), envelopes.ToArray()));
             }
@@ -55,7 +55,7 @@ public class BangEngineTests
     [Fact]
     public void InSequencerModeOnlyTheSetStepsBangAtTheTempo()
     {
-        // X8 pattern with steps 1 and 5 set: at 120 BPM a step lasts 1/8 s, so a set step comes every half second.
+        // X8 pattern with steps 1 and 5 set: at 90 BPM a step is a quarter beat, 1/6 s, so a set step comes every 2/3 s.
         var steps = new float[33];
         steps[1] = 1f;
         steps[5] = 1f;
@@ -63,8 +63,8 @@ public class BangEngineTests
         var frames = Run(cue, Enumerable.Repeat(new float[16], 240));
 
         var bangFrames = frames.Select((f, i) => (f, i)).Where(x => x.f.bangs.FirstOrDefault() == 1f).Select(x => x.i).ToArray();
-        Assert.Equal(8, bangFrames.Length);
+        Assert.Equal(6, bangFrames.Length);
         var gaps = bangFrames.Zip(bangFrames.Skip(1), (a, b) => b - a).ToArray();
-        Assert.All(gaps, gap => Assert.InRange(gap, 29, 31));
+        Assert.All(gaps, gap => Assert.InRange(gap, 39, 41));
     }
 }

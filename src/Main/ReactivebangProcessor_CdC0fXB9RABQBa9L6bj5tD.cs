@@ -202,7 +202,7 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
 			// Tempo arrives in beats per minute, and dividing by 60 gives beats per second, so 120
 			// BPM becomes 2. A fresh instance starts with SavedBPM at 0, which makes this 0. The
 			// float divisions below then give an infinite period instead of throwing.
-			_CoreLibBasics_.Primitive.Float32._Operations_.OperatorDivide_Integer(bpm, 60f, out float beatsPerSecond);
+			_CoreLibBasics_.Primitive.Float32._Operations_.OperatorDivide(bpm, 60f, out float beatsPerSecond);
 			// The LFO period is numerator / beatsPerSecond / denominator. With the static 1 and 4
 			// at 120 BPM this is 1 / 2 = 0.5 s, then 0.5 / 4 = 0.125 s, so the clock below ticks
 			// four times per beat.
