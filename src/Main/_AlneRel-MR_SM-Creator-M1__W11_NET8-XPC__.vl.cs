@@ -82,7 +82,7 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
             this.__p_GKCdk4YHc12QH2jJwqBkPm = _VL_CoreLib_Windows_.System.Windows.SetWindowState_NN7pI7FI1mWOUtJE7erhXK.CreateDefault();
             // The cache starts at its default value. Dispose still passes it on, so the shielded
             // dispose call must accept a default value.
-            this.__cache_KSEYZhblr9mQVrZTD8WwGs = default(global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R);
+            this.__cache_KSEYZhblr9mQVrZTD8WwGs = default;
             this.__p_NkYGHBVl9rnPr8G0BMJvKI = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.CreateDefault();
             this.__p_Eid99kIehQXLF2WXZFsOKp = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_ABklNaEqNnrP3nDokg6gkL.CreateDefault();
             // The float setter is bound to this document's adaptive implementations type, so its

@@ -113,6 +113,8 @@ namespace _CoreLibBasics_.Primitive.Tuple__2_Items
 {
     public static class _Operations_
     {
+        public static void Tuple_Create<T1, T2>(T1 item1, T2 item2, out Tuple<T1, T2> output) => output = Tuple.Create(item1, item2);
+
         public static void Tuple_Split<T1, T2>(Tuple<T1, T2> input, out T1 item1, out T2 item2)
         {
             item1 = input.Item1;

@@ -178,7 +178,7 @@ namespace _VL_Elementa_Widget_Dropdown_.Elementa.Widget
         public void Dispose() { }
     }
 
-    /// <summary>A dropdown over the values of an enum, labelled by their names (src only holds it in a field so far).</summary>
+    /// <summary>A dropdown over the values of an enum, labelled by their names.</summary>
     public sealed class DropdownEnum_SjBQMzmsycfNpA9DQZnLQ1<T> : IDisposable
     {
         readonly DropdownElement<T> element = new DropdownElement<T>();
@@ -199,6 +199,8 @@ namespace _VL_Elementa_Widget_Dropdown_.Elementa.Widget
         public static DropdownEnum_SjBQMzmsycfNpA9DQZnLQ1<T> CreateDefault() => new DropdownEnum_SjBQMzmsycfNpA9DQZnLQ1<T>();
 
         public DropdownEnum_SjBQMzmsycfNpA9DQZnLQ1<T> SetPositionSize(Vector2 position, Vector2 size, RectangleAnchor anchor) { element.Place(position, size, anchor); return this; }
+
+        public DropdownEnum_SjBQMzmsycfNpA9DQZnLQ1<T> SetEntriesHeight(float height) { element.EntriesHeight = height; return this; }
 
         public DropdownEnum_SjBQMzmsycfNpA9DQZnLQ1<T> SetValue(T value, bool force, bool notify)
         {

@@ -62,7 +62,9 @@ namespace VL.AppServices
                 return double.Parse(text, Invariant);
             if (type == typeof(int))
                 return int.Parse(text, Invariant);
-            var n = Numbers(text);
+            // Numbers only for the types made of numbers: a name (e.g. a font's) has none.
+            var n = type == typeof(Vector2) || type == typeof(Color4) || type == typeof(RectangleF) || type == typeof(Int2) || type == typeof(System.Drawing.Rectangle)
+                ? Numbers(text) : null;
             if (type == typeof(Vector2))
                 return new Vector2(n[0], n[1]);
             if (type == typeof(Color4))
