@@ -11,19 +11,19 @@ using Xunit;
 
 public class AudioControlsTests
 {
-    static Spread<T> S<T>(params T[] items) => VL.Core.Utils.CollectionBuilders.GetBuilder<T>(null, items.Length).AddRange(items).Commit();
+    static Spread<T> SpreadOf<T>(params T[] items) => VL.Core.Utils.CollectionBuilders.GetBuilder<T>(null, items.Length).AddRange(items).Commit();
 
     [Fact]
     public void DraggingTheThresholdKnobOfTheEditWindowChangesTheEditedCue()
     {
         // A cue as baseparameers makes it: FFT band, 32 steps and the length, ADSR, MIDI, routing; three curves.
         var cue = Tuple.Create(0,
-            S(S(0f, 1, 1, 0.5f, 0.4f, 1), S(new float[33]), S(0f, 0.23f, 0, 0, 0), S(new float[10]), S(0f, 0)),
-            S(TweenerTransition.Linear, TweenerTransition.Sine, TweenerTransition.Cubic));
+            SpreadOf(SpreadOf(0f, 1, 1, 0.5f, 0.4f, 1), SpreadOf(new float[33]), SpreadOf(0f, 0.23f, 0, 0, 0), SpreadOf(new float[10]), SpreadOf(0f, 0)),
+            SpreadOf(TweenerTransition.Linear, TweenerTransition.Sine, TweenerTransition.Cubic));
         var editWindow = RSEditUI_VgsB2SW3bvNLhlNom0LGKw.Create(NodeContext.CurrentRoot);
         Tuple<int, Spread<Spread<float>>, Spread<TweenerTransition>> edited = null;
-        void Frame() => editWindow = editWindow.Update(S(new Color4(0.1f, 0.1f, 0.2f, 1)), new RectangleF(0, 50, 1500, 50), true, 0, S<string>(),
-            S<float>(), 0, S<float>(), 1024, false, S(120, 0, 0, 0), cue, "LocalHost", S(0f), S<string>(), S<string>(), S<string>(), 2, 0, S<float>(),
+        void Frame() => editWindow = editWindow.Update(SpreadOf(new Color4(0.1f, 0.1f, 0.2f, 1)), new RectangleF(0, 50, 1500, 50), true, 0, SpreadOf<string>(),
+            SpreadOf<float>(), 0, SpreadOf<float>(), 1024, false, SpreadOf(120, 0, 0, 0), cue, "LocalHost", SpreadOf(0f), SpreadOf<string>(), SpreadOf<string>(), SpreadOf<string>(), 2, 0, SpreadOf<float>(),
             out _, out _, out _, out _, out _, out _, out _, out edited, out _);
 
         for (int i = 0; i < 3; i++)
