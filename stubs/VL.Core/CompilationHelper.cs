@@ -62,6 +62,10 @@ namespace VL.AppServices
                 return double.Parse(text, Invariant);
             if (type == typeof(int))
                 return int.Parse(text, Invariant);
+            // Dynamic enums and the like are made from their entry's name.
+            var ctor = type.GetConstructor(new[] { typeof(string) });
+            if (ctor != null)
+                return ctor.Invoke(new object[] { text });
             var n = Numbers(text);
             if (type == typeof(Vector2))
                 return new Vector2(n[0], n[1]);
@@ -73,10 +77,6 @@ namespace VL.AppServices
                 return new Int2((int)n[0], (int)n[1]);
             if (type == typeof(System.Drawing.Rectangle))
                 return new System.Drawing.Rectangle((int)n[0], (int)n[1], (int)n[2], (int)n[3]);
-            // Dynamic enums and the like are made from their entry's name.
-            var ctor = type.GetConstructor(new[] { typeof(string) });
-            if (ctor != null)
-                return ctor.Invoke(new object[] { text });
             throw new NotSupportedException("No literal form for " + type);
         }
 
