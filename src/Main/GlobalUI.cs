@@ -1,17 +1,17 @@
 namespace _LorroZa4MRSMCreatorM1_5_5_.Main
 {
-    public sealed partial class GlobalUI : global::VL.Core.PatchedObject<global::_LorroZa4MRSMCreatorM1_5_5_.Main.GlobalUI>, global::System.IDisposable
+    public sealed partial class GlobalUI_PyXmKr8QazrMLPTDbqB0Xl : global::VL.Core.PatchedObject<global::_LorroZa4MRSMCreatorM1_5_5_.Main.GlobalUI_PyXmKr8QazrMLPTDbqB0Xl>, global::System.IDisposable
     {
         /// <summary>
         /// The Hidden smell keeps this member out of what the patch editor offers as nodes. Callers
         /// reach it only from code.
         /// </summary>
         [global::VL.Core.CompilerServices.SmellAttribute(global::VL.Core.SymbolSmell.Hidden)]
-        public GlobalUI __CreateDefault__()
+        public GlobalUI_PyXmKr8QazrMLPTDbqB0Xl __CreateDefault__()
         {
             // This method resets fields on this same instance and returns it. No new GlobalUI is
             // created, and the values it replaces are not disposed here.
-            GlobalUI c = this;
+            GlobalUI_PyXmKr8QazrMLPTDbqB0Xl c = this;
 		  // Pin-group inputs start as null, not as empty spreads. Anything reading them before
 		  // they are assigned must handle null.
 		  __pin_group_Input_In_PaqT7CB8er7Px3Fkmq7I1f = null;
@@ -71,12 +71,12 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
 		  // From here on, each process-node field gets its own instance. Every one of them must
 		  // also be released in Dispose, so a new field needs an entry in both places.
 		  __p_EXl0bLbd2maNmzrSuVtnAS = global::_VL_Skia_.Graphics.Skia.IO.ImageReader_UC1s8DxbdtUNPDaHW24IK1.CreateDefault();
-		  __p_HsrSbS0xkKQOn9wLYhuFSI = global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.ImageWidget.CreateDefault();
+		  __p_HsrSbS0xkKQOn9wLYhuFSI = global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Image_DKr3qkRmju4OOtqvvJ1G6o.CreateDefault();
 		  __p_KEI8RqC1Yi5PScImKAK2x9 = global::_VL_Elementa_Component_Selectable_.Elementa.Component.Selectable_C.CreateDefault();
-		  __p_AfpzGYBqnQNO21JeIUAFQI = global::_VL_Elementa_Widget_PathDialog_.Elementa.Widget.PathDialog.CreateDefault();
-		  __p_UCDsmMOIYd9NRVIf7yLSW1 = global::_CoreLibBasics_.Control.OnOpen.CreateDefault();
-		  __p_BYRxNcT1QFFM1Lou9vKxKh = global::_CoreLibBasics_.Control.PathSource<global::VL.Lib.IO.Path>.CreateDefault();
-		  __p_TFNKmz09mRdQN2ZmZbqvjM = global::_VL_Elementa_Widget_SaveDialog_.Elementa.Widget.SaveDialog.CreateDefault();
+		  __p_AfpzGYBqnQNO21JeIUAFQI = global::_VL_Elementa_Widget_PathDialog_.Elementa.Widget.PathDialog_OOzuo9zQlCtM4QzFUfgTJt.CreateDefault();
+		  __p_UCDsmMOIYd9NRVIf7yLSW1 = global::_CoreLibBasics_.Control.OnOpen_FuW9Q3o4A1QLNwSJwTBGFz.CreateDefault();
+		  __p_BYRxNcT1QFFM1Lou9vKxKh = global::_CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<global::VL.Lib.IO.Path>.CreateDefault();
+		  __p_TFNKmz09mRdQN2ZmZbqvjM = global::_VL_Elementa_Widget_SaveDialog_.Elementa.Widget.SaveDialog_OOzuo9zQlCtM4QzFUfgTJt.CreateDefault();
 		  __p_KJS48g7JqdyP32II5D50oC = global::_VL_Skia_.Graphics.Skia.Renderer_OJ1oTnNZv8VQL8P2l3hkH7.CreateDefault();
 		  // This node field and the one assigned null further down are not created here. Dispose
 		  // still passes them to the release helper, so they can be null at that point.
@@ -85,7 +85,7 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
 		  __p_QsyzIYM8ajKONCq8lJT8dl = global::_VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr.CreateDefault();
 		  __p_NbicOGPuQHOQSgxQLejGhm = global::_VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G.CreateDefault();
 		  __p_QlaN4VgPi3BNH2ujaGLTW8 = global::_VL_Skia_.Graphics.Skia.Layers.ClientBounds_C.CreateDefault();
-		  __p_OXS0Fcrm5dfPuNXHsY4YEA = global::_VL_Skia_.Graphics.Skia.Paint.Fill.CreateDefault();
+		  __p_OXS0Fcrm5dfPuNXHsY4YEA = global::_VL_Skia_.Graphics.Skia.Paint.Fill_UsNlhFP5Z8VOaaHSrZXiyC.CreateDefault();
 		  __p_KvpkAXWDVWyPlzG7VhIiGx = global::_VL_Skia_.Graphics.Skia.Layers.Rectangle_KrMUyIM5UCKL1aqQ0xQ3vh.CreateDefault();
 		  __p_OPB0DIk6PooO4PvPGI6Ccf = global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.CreateDefault();
 		  // Each loop keeps a default spread next to its loop state. The loop state itself starts
@@ -118,7 +118,7 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
 		  __p_ECbc76bn9aKMqZnHpWVSHN = global::_VL_CoreLib_Windows_.System.Windows.SetWindowMode_AMQAfEPV6P2OO4P09IyY5H.CreateDefault();
 		  __p_C7PlLjiJtsxPme2yEvZc3z = global::_VL_CoreLib_Windows_.System.Windows.SetWindowState_NN7pI7FI1mWOUtJE7erhXK.CreateDefault();
 		  __p_O69MgYLVwvgPhK1AMRNlTh = global::_VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G.CreateDefault();
-		  __p_FoOXIaRXdmGMi095lKFrrx = global::_VL_Elementa_Widget_Slider_.Elementa.Widget.Slider.CreateDefault();
+		  __p_FoOXIaRXdmGMi095lKFrrx = global::_VL_Elementa_Widget_Slider_.Elementa.Widget.Slider_J9XGTLavRGIMGgTqGDlmn9.CreateDefault();
 		  __p_Q6nBOnUnrKBPkNiBqaREBc = global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8.CreateDefault();
 		  __p_RqAHXCOD9voOvM0cQaolmG = global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM.CreateDefault();
 		  __p_N5LVuqKKmbUO27SbhNVGTF = global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Text_UNYsS3dTHuoMNQLdalx4Y4.CreateDefault();
@@ -224,7 +224,7 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
         /// <summary>
         /// Without a NodeContext, nothing is passed to the PatchedObject base.
         /// </summary>
-        public GlobalUI()
+        public GlobalUI_PyXmKr8QazrMLPTDbqB0Xl()
         {
         }
         
@@ -232,7 +232,7 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
         /// The context and identity go straight to the PatchedObject base. This constructor sets no
         /// fields, so __CreateDefault__ is what fills them.
         /// </summary>
-        public GlobalUI(global::VL.Core.NodeContext context, uint identity) : base(context, identity)
+        public GlobalUI_PyXmKr8QazrMLPTDbqB0Xl(global::VL.Core.NodeContext context, uint identity) : base(context, identity)
         {
         }
     }

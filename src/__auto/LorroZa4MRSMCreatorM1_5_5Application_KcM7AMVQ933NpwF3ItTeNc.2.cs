@@ -138,12 +138,12 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.__auto
             onOpen = onOpen.Update(simulateOpen, out opened);
             VL.Lib.IO.Path projectPath;
             _LorroZa4MRSMCreatorM1_5_5_.Main.GlobalSystemFolder._Operations_.GetProjectPaths(opened, out projectPath);
-            _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool> loadingDelay = __p_FPFkCArk4V8NCh9J84p9ac;
-            bool delayedLoading;
-            loadingDelay = loadingDelay.GetValue(out delayedLoading);
+            _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool> creatingDelay = __p_FPFkCArk4V8NCh9J84p9ac;
+            bool delayedCreating;
+            creatingDelay = creatingDelay.GetValue(out delayedCreating);
             // Convert.ToInt32 of a bool yields 0 or 1. That number is the index used by the Switch
             // nodes below.
-            int loadingIndex = System.Convert.ToInt32(delayedLoading);
+            int creatingIndex = System.Convert.ToInt32(delayedCreating);
             _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<VL.Lib.IO.Path> savePathDelay = __p_LeJXeAV6u18NrhfZB8q3ef;
             VL.Lib.IO.Path delayedSavePath;
             savePathDelay = savePathDelay.GetValue(out delayedSavePath);
@@ -154,20 +154,20 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.__auto
             bool saveRequested;
             bool newEditModeOn;
             string uiFileName;
-            bool loadRequested;
+            bool createRequested;
             bool exitRequested;
             float newInVolume;
-            globalUI = globalUI.Update(projectPath, loadingIndex, delayedSavePath, delayedBangs, delayedAdsr, out newGradientColors, out newClientBounds, out selectedFile, out saveRequested, out newEditModeOn, out uiFileName, out loadRequested, out exitRequested, out newInVolume);
-            _CoreLibBasics_.Control.FlipFlop_CJjTkCTbntqL2s5d9CL0vC loadingFlipFlop = __p_STEOYTAiB4pQT2IPLn7akv;
-            // A load request sets the loading flip-flop. The flip-flop stays set until the reset
+            globalUI = globalUI.Update(projectPath, creatingIndex, delayedSavePath, delayedBangs, delayedAdsr, out newGradientColors, out newClientBounds, out selectedFile, out saveRequested, out newEditModeOn, out uiFileName, out createRequested, out exitRequested, out newInVolume);
+            _CoreLibBasics_.Control.FlipFlop_CJjTkCTbntqL2s5d9CL0vC creatingFlipFlop = __p_STEOYTAiB4pQT2IPLn7akv;
+            // A create request sets the creating flip-flop. The flip-flop stays set until the reset
             // below clears it.
-            if (loadRequested)
+            if (createRequested)
             {
-                loadingFlipFlop = loadingFlipFlop.Set();
+                creatingFlipFlop = creatingFlipFlop.Set();
             }
-            _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool> loadRequestDelay = __p_JGRMkpUS9TlMhcnaEr7Kob;
-            bool delayedLoadRequest;
-            loadRequestDelay = loadRequestDelay.GetValue(out delayedLoadRequest);
+            _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool> createRequestDelay = __p_JGRMkpUS9TlMhcnaEr7Kob;
+            bool delayedCreateRequest;
+            createRequestDelay = createRequestDelay.GetValue(out delayedCreateRequest);
             VL.Lib.IO.Path selectedFilePath;
             _CoreLibBasics_.IO._Operations_.ToPath(selectedFile, out selectedFilePath);
             string fileDirectory;
@@ -178,23 +178,23 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.__auto
             bool fileNameHasChanged;
             bool fileNameUnchanged;
             fileNameChanged = fileNameChanged.Update(fileName, out fileNameHasChanged, out fileNameUnchanged);
-            bool resetLoading;
-            // The reset fires on the load request from the previous frame, or when the split file
-            // name changes. So a plain request leaves loading high for about one frame.
-            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(delayedLoadRequest, fileNameHasChanged, out resetLoading);
+            bool resetCreating;
+            // The reset fires on the create request from the previous frame, or when the split file
+            // name changes. So a plain request leaves creating high for about one frame.
+            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(delayedCreateRequest, fileNameHasChanged, out resetCreating);
             // Reset is applied after Set, so when both occur in the same frame the state read next
             // reflects the reset.
-            if (resetLoading)
+            if (resetCreating)
             {
-                loadingFlipFlop = loadingFlipFlop.Reset();
+                creatingFlipFlop = creatingFlipFlop.Reset();
             }
-            bool loading;
-            loadingFlipFlop = loadingFlipFlop.GetState(out loading);
-            int loadIndex = System.Convert.ToInt32(loading);
+            bool creating;
+            creatingFlipFlop = creatingFlipFlop.GetState(out creating);
+            int loadIndex = System.Convert.ToInt32(creating);
             bool noLoad = false;
-            // With loading at 0, a load is triggered by a change of the file name. With loading at
-            // 1, the constant false at index 1 is chosen, so no load is triggered while loading is
-            // already in progress.
+            // With creating at 0, a load is triggered by a change of the file name. With creating at
+            // 1, the constant false at index 1 is chosen, so no load is triggered while creating is
+            // in progress.
             VL.Core.Utils.CollectionBuilders.SpreadBuilder<bool> loadTriggerBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<bool>(__pin_group_Input_In_VgvPHUlymZoLgwANVGJMba, 2);
             loadTriggerBuilder.Add(fileNameHasChanged);
             loadTriggerBuilder.Add(noLoad);
@@ -203,9 +203,9 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.__auto
             _CoreLibBasics_.Control._Operations_.Switch<bool, __AdaptiveImplementations__Hr22PSOYeyMOmsgBMJhCM0>(loadIndex, loadTriggers, out loadTrigger);
             VL.Lib.IO.Path directoryPath;
             _CoreLibBasics_.IO._Operations_.ToPath(fileDirectory, out directoryPath);
-            int fileNameIndex = System.Convert.ToInt32(loading);
-            // With loading at 0, the saver gets the name split from the selected file. With
-            // loading at 1, it gets the name supplied by the UI.
+            int fileNameIndex = System.Convert.ToInt32(creating);
+            // With creating at 0, the saver gets the name split from the selected file. With
+            // creating at 1, it gets the name supplied by the UI.
             VL.Core.Utils.CollectionBuilders.SpreadBuilder<string> fileNameBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<string>(__pin_group_Input_In_MfvjeMjnUjAPVRexLKgaL8, 2);
             fileNameBuilder.Add(fileName);
             fileNameBuilder.Add(uiFileName);
@@ -213,12 +213,12 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.__auto
             string selectedFileName;
             _CoreLibBasics_.Control._Operations_.Switch<string, __AdaptiveImplementations__Hr22PSOYeyMOmsgBMJhCM0>(fileNameIndex, fileNames, out selectedFileName);
             string fileNameForSaver = selectedFileName;
-            int saveIndex = System.Convert.ToInt32(loading);
-            // With loading at 0, a save is triggered by the UI save request. With loading at 1,
-            // the load request is passed on as the save trigger instead.
+            int saveIndex = System.Convert.ToInt32(creating);
+            // With creating at 0, a save is triggered by the UI save request. With creating at 1,
+            // the create request is passed on as the save trigger instead.
             VL.Core.Utils.CollectionBuilders.SpreadBuilder<bool> saveTriggerBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<bool>(__pin_group_Input_In_QGzmYhTeV5NOfgYCia2hGk, 2);
             saveTriggerBuilder.Add(saveRequested);
-            saveTriggerBuilder.Add(loadRequested);
+            saveTriggerBuilder.Add(createRequested);
             VL.Lib.Collections.Spread<bool> saveTriggers = saveTriggerBuilder.Commit();
             bool saveTrigger;
             _CoreLibBasics_.Control._Operations_.Switch<bool, __AdaptiveImplementations__Hr22PSOYeyMOmsgBMJhCM0>(saveIndex, saveTriggers, out saveTrigger);
@@ -270,7 +270,7 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.__auto
             }
             adsrDelay = adsrDelay.SetValue(adsrOutForDelay);
             savePathDelay = savePathDelay.SetValue(savedPath);
-            loadingDelay = loadingDelay.SetValue(loading);
+            creatingDelay = creatingDelay.SetValue(creating);
             // The slot order is bpm, audio source, MIDI device, driver. Saved presets rely on this
             // order, so reordering changes how stored globals map back.
             VL.Core.Utils.CollectionBuilders.SpreadBuilder<int> globalsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<int>(__pin_group_Input_In_RBaNqumfm1wMuqRO9dAqdB, 4);
@@ -373,9 +373,9 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.__auto
             // the created parameters. It is stored in the delay and read by the saver next frame.
             _CoreLibBasics_.Primitive.Tuple__3_Items._Operations_.Tuple_Create<VL.Lib.Collections.Spread<int>, string, VL.Lib.Collections.Spread<System.Tuple<int, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>, VL.Lib.Collections.Spread<VL.Lib.Mathematics.TweenerTransition>>>>(newGlobalSaved, oscAddressForSave, createdParameters, out saveData);
             saveDataDelay = saveDataDelay.SetValue(saveData);
-            // This feeds the delayed load request that resets the loading flip-flop on the next
+            // This feeds the delayed create request that resets the creating flip-flop on the next
             // frame.
-            loadRequestDelay = loadRequestDelay.SetValue(loadRequested);
+            createRequestDelay = createRequestDelay.SetValue(createRequested);
             defaultParameter = __v_PfAvq9JDnUCNCNOCphDK9G;
             // The selection uses the filter index read at the start of the frame. An empty loaded
             // list yields the default parameter tuple.
@@ -417,7 +417,7 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.__auto
             if (base.__GetContext__().IsImmutable)
             {
                 LorroZa4MRSMCreatorM1_5_5Application_KcM7AMVQ933NpwF3ItTeNc instance;
-                if (editModeOn == __slot_KtRdtCTkrpcP2HhEpKVFfd && System.Collections.Generic.EqualityComparer<_LorroZa4MRSMCreatorM1_5_5_.Main.OSCManager_F483KpbtW9EQF5MTGWL2G2>.Default.Equals(oscManager, __p_OEch9rkYwflLviIsG3lVxT) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<int>>.Default.Equals(audioSourceDelay, __p_JmA1Nwv7ORaNqwpttjD4Ir) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<int>>.Default.Equals(driverDelay, __p_K8outDtnbBjMInMIFKDUSR) && System.Collections.Generic.EqualityComparer<_LorroZa4MRSMCreatorM1_5_5_.Main.AudioManager_SN6sm7Jg8jrOyVXDbH0lmN>.Default.Equals(audioManager, __p_Dy7WKrgvYNUODq0uFhlJTr) && midiDeviceSlot == __slot_RiuwEaqSdEGMWReuF9vdaA && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<VL.Lib.Collections.Spread<System.Tuple<int, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>, VL.Lib.Collections.Spread<VL.Lib.Mathematics.TweenerTransition>>>>>.Default.Equals(savedInputDelay, __p_VFTmJLHJCJJPRDT0eqgGMD) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<VL.Lib.Collections.Spread<float>>>.Default.Equals(bangsDelay, __p_M1QvU5tiVkZPgv5WvZMAMi) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<VL.Lib.Collections.Spread<float>>>.Default.Equals(adsrDelay, __p_T3Vu9BCHAqTOEXcDJz5g3o) && System.Collections.Generic.EqualityComparer<_LorroZa4MRSMCreatorM1_5_5_.Main.MiDiManager_Un1PugOqg2pLaR867hqLUL>.Default.Equals(midiManager, __p_KkkN3lPhCbuMs98cVbEYuh) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<int>>.Default.Equals(patternDelay, __p_U3RXhFevqEmMBG9BeAd7ge) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.OnOpen_FuW9Q3o4A1QLNwSJwTBGFz>.Default.Equals(onOpen, __p_EbwOm9I2Oq0OyEtkSDW3OM) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>>.Default.Equals(loadingDelay, __p_FPFkCArk4V8NCh9J84p9ac) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<VL.Lib.IO.Path>>.Default.Equals(savePathDelay, __p_LeJXeAV6u18NrhfZB8q3ef) && System.Collections.Generic.EqualityComparer<_LorroZa4MRSMCreatorM1_5_5_.Main.GlobalUI_PyXmKr8QazrMLPTDbqB0Xl>.Default.Equals(globalUI, __p_JqINAXDAUNFOFecR95CPyH) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.FlipFlop_CJjTkCTbntqL2s5d9CL0vC>.Default.Equals(loadingFlipFlop, __p_STEOYTAiB4pQT2IPLn7akv) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>>.Default.Equals(loadRequestDelay, __p_JGRMkpUS9TlMhcnaEr7Kob) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<string>>.Default.Equals(fileNameChanged, __p_PnfHGt0NaTMLIXqksPnqRt) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<bool>>.Default.Equals(loadTriggers, __pin_group_Input_In_VgvPHUlymZoLgwANVGJMba) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<string>>.Default.Equals(fileNames, __pin_group_Input_In_MfvjeMjnUjAPVRexLKgaL8) && !(selectedFileName != __slot_AFhIPHXDDIMLSYCxeqh6eB) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<bool>>.Default.Equals(saveTriggers, __pin_group_Input_In_QGzmYhTeV5NOfgYCia2hGk) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<System.Tuple<VL.Lib.Collections.Spread<int>, string, VL.Lib.Collections.Spread<System.Tuple<int, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>, VL.Lib.Collections.Spread<VL.Lib.Mathematics.TweenerTransition>>>>>>.Default.Equals(saveDataDelay, __p_H3G3gfqk5ulOk6koPVoZbA) && System.Collections.Generic.EqualityComparer<_LorroZa4MRSMCreatorM1_5_5_.Main.ParameterSaverLoader_MYOQR1ZfWC4NVRSM2XOGmW>.Default.Equals(saverLoader, __p_NRYeyDfW3dALB8EGJIC3jT) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<System.Tuple<int, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>, VL.Lib.Collections.Spread<VL.Lib.Mathematics.TweenerTransition>>>>.Default.Equals(selectedParameterDelay, __p_BuRmoud25xpN1EfFIN7oAV) && System.Collections.Generic.EqualityComparer<_LorroZa4MRSMCreatorM1_5_5_.Main.RSEditUI_VgsB2SW3bvNLhlNom0LGKw>.Default.Equals(editUI, __p_QSIaZPhnIMNNq8oO96P5Xx) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<float>>.Default.Equals(newFftOut, FFTout) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Color4>>.Default.Equals(newGradientColors, GradientColors) && System.Collections.Generic.EqualityComparer<Stride.Core.Mathematics.RectangleF>.Default.Equals(newClientBounds, ClientBounds) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<int>>.Default.Equals(globals, __pin_group_Input_In_RBaNqumfm1wMuqRO9dAqdB) && dataLoaded == __slot_CskrVyvbJfOLMbUOfFOsCJ && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(lifetimeManager, __loop_ASGLaacsZX5M6PrOxv7Pzz) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<System.Tuple<int, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>, VL.Lib.Collections.Spread<VL.Lib.Mathematics.TweenerTransition>>>>.Default.Equals(baseParameters, __cp_R3pv7t4YEDcMNo3ENKwGCp) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>>.Default.Equals(loadedDelay, __p_UfCzBvIIK1nMp2tYcddJy9) && System.Collections.Generic.EqualityComparer<_LorroZa4MRSMCreatorM1_5_5_.Main.parametercreator_PQkHScgn6U7PYsmem8YWLW>.Default.Equals(parameterCreator, __p_E1v9czDtBJtPevrs8v2X8K) && loading == __slot_H9wdB1pfvDSLgnC4rZRpYo && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<int>>.Default.Equals(newGlobalSaved, globalsaved) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.Tuple<int, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>, VL.Lib.Collections.Spread<VL.Lib.Mathematics.TweenerTransition>>>>>.Default.Equals(savedInputOptions, __pin_group_Input_In_LFzzrrQ1J9jL9wCPMEiHxk) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<System.Tuple<int, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>, VL.Lib.Collections.Spread<VL.Lib.Mathematics.TweenerTransition>>>>.Default.Equals(newSavedInput, SavedInput) && newEditModeOn == EditModeOn && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.System.Application.PID_Ez4hJCUcRAhMcvbODDpIMg>.Default.Equals(pidNode, __p_GQAWxP25tXELvFxS3BmWL9) && newInVolume == InVolume && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<bool>>.Default.Equals(newMidiBangs, MidiBangs) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<float>>.Default.Equals(newMidiControllerInputs, MidiControllersinputs) && newSelectedFilter == SelectedFilter && newDriverValue == DriverValue && newBpm == BPM && newAudioSource == AudioSourcesel && newMidiDevice == MidiDevice && !(newOscAddress != OSCaddress) && System.Collections.Generic.EqualityComparer<System.Tuple<int, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>, VL.Lib.Collections.Spread<VL.Lib.Mathematics.TweenerTransition>>>.Default.Equals(newParametersOut, Parameters_out) && newResetLfo == ResetLfo && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<float>>.Default.Equals(newSelectedFft, SelectedFFT) && newStereoMeterOut == StereoMeterOut && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<float>>.Default.Equals(newMultiMeters, MultiMeters) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<string>>.Default.Equals(newDriversList, DriversList) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<bool>>.Default.Equals(newIsDriverAsio, IsDriverAsio) && newOpenInputChannels == Open_Input_Channels && System.Collections.Generic.EqualityComparer<_LorroZa4MRSMCreatorM1_5_5_.Main.ReactivebangProcessor_CdC0fXB9RABQBa9L6bj5tD>.Default.Equals(bangProcessor, __p_QsPHlX7cR24QDW2Rw1oh9z) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<float>>.Default.Equals(newBangsOut, BangsOut) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<float>>.Default.Equals(newAdsrOut, AdsrOut) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<float>>.Default.Equals(newTransitionTime, TransitionTime) && newLfoClock == LFOclock && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<int>>.Default.Equals(newPatternPosition, Paternposition) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<int>>.Default.Equals(newMultiInputSelected, MultinInputSelected) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<float>>.Default.Equals(newMultiInputMeters, MultiInputMeters) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.System.ProcessPriority_Om29IyNNEW3QBPyy2uEaA4>.Default.Equals(processPriority, __p_AgxVDp3OsGGNQG3Y9WFG4j))
+                if (editModeOn == __slot_KtRdtCTkrpcP2HhEpKVFfd && System.Collections.Generic.EqualityComparer<_LorroZa4MRSMCreatorM1_5_5_.Main.OSCManager_F483KpbtW9EQF5MTGWL2G2>.Default.Equals(oscManager, __p_OEch9rkYwflLviIsG3lVxT) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<int>>.Default.Equals(audioSourceDelay, __p_JmA1Nwv7ORaNqwpttjD4Ir) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<int>>.Default.Equals(driverDelay, __p_K8outDtnbBjMInMIFKDUSR) && System.Collections.Generic.EqualityComparer<_LorroZa4MRSMCreatorM1_5_5_.Main.AudioManager_SN6sm7Jg8jrOyVXDbH0lmN>.Default.Equals(audioManager, __p_Dy7WKrgvYNUODq0uFhlJTr) && midiDeviceSlot == __slot_RiuwEaqSdEGMWReuF9vdaA && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<VL.Lib.Collections.Spread<System.Tuple<int, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>, VL.Lib.Collections.Spread<VL.Lib.Mathematics.TweenerTransition>>>>>.Default.Equals(savedInputDelay, __p_VFTmJLHJCJJPRDT0eqgGMD) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<VL.Lib.Collections.Spread<float>>>.Default.Equals(bangsDelay, __p_M1QvU5tiVkZPgv5WvZMAMi) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<VL.Lib.Collections.Spread<float>>>.Default.Equals(adsrDelay, __p_T3Vu9BCHAqTOEXcDJz5g3o) && System.Collections.Generic.EqualityComparer<_LorroZa4MRSMCreatorM1_5_5_.Main.MiDiManager_Un1PugOqg2pLaR867hqLUL>.Default.Equals(midiManager, __p_KkkN3lPhCbuMs98cVbEYuh) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<int>>.Default.Equals(patternDelay, __p_U3RXhFevqEmMBG9BeAd7ge) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.OnOpen_FuW9Q3o4A1QLNwSJwTBGFz>.Default.Equals(onOpen, __p_EbwOm9I2Oq0OyEtkSDW3OM) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>>.Default.Equals(creatingDelay, __p_FPFkCArk4V8NCh9J84p9ac) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<VL.Lib.IO.Path>>.Default.Equals(savePathDelay, __p_LeJXeAV6u18NrhfZB8q3ef) && System.Collections.Generic.EqualityComparer<_LorroZa4MRSMCreatorM1_5_5_.Main.GlobalUI_PyXmKr8QazrMLPTDbqB0Xl>.Default.Equals(globalUI, __p_JqINAXDAUNFOFecR95CPyH) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.FlipFlop_CJjTkCTbntqL2s5d9CL0vC>.Default.Equals(creatingFlipFlop, __p_STEOYTAiB4pQT2IPLn7akv) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>>.Default.Equals(createRequestDelay, __p_JGRMkpUS9TlMhcnaEr7Kob) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<string>>.Default.Equals(fileNameChanged, __p_PnfHGt0NaTMLIXqksPnqRt) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<bool>>.Default.Equals(loadTriggers, __pin_group_Input_In_VgvPHUlymZoLgwANVGJMba) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<string>>.Default.Equals(fileNames, __pin_group_Input_In_MfvjeMjnUjAPVRexLKgaL8) && !(selectedFileName != __slot_AFhIPHXDDIMLSYCxeqh6eB) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<bool>>.Default.Equals(saveTriggers, __pin_group_Input_In_QGzmYhTeV5NOfgYCia2hGk) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<System.Tuple<VL.Lib.Collections.Spread<int>, string, VL.Lib.Collections.Spread<System.Tuple<int, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>, VL.Lib.Collections.Spread<VL.Lib.Mathematics.TweenerTransition>>>>>>.Default.Equals(saveDataDelay, __p_H3G3gfqk5ulOk6koPVoZbA) && System.Collections.Generic.EqualityComparer<_LorroZa4MRSMCreatorM1_5_5_.Main.ParameterSaverLoader_MYOQR1ZfWC4NVRSM2XOGmW>.Default.Equals(saverLoader, __p_NRYeyDfW3dALB8EGJIC3jT) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<System.Tuple<int, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>, VL.Lib.Collections.Spread<VL.Lib.Mathematics.TweenerTransition>>>>.Default.Equals(selectedParameterDelay, __p_BuRmoud25xpN1EfFIN7oAV) && System.Collections.Generic.EqualityComparer<_LorroZa4MRSMCreatorM1_5_5_.Main.RSEditUI_VgsB2SW3bvNLhlNom0LGKw>.Default.Equals(editUI, __p_QSIaZPhnIMNNq8oO96P5Xx) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<float>>.Default.Equals(newFftOut, FFTout) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Color4>>.Default.Equals(newGradientColors, GradientColors) && System.Collections.Generic.EqualityComparer<Stride.Core.Mathematics.RectangleF>.Default.Equals(newClientBounds, ClientBounds) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<int>>.Default.Equals(globals, __pin_group_Input_In_RBaNqumfm1wMuqRO9dAqdB) && dataLoaded == __slot_CskrVyvbJfOLMbUOfFOsCJ && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(lifetimeManager, __loop_ASGLaacsZX5M6PrOxv7Pzz) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<System.Tuple<int, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>, VL.Lib.Collections.Spread<VL.Lib.Mathematics.TweenerTransition>>>>.Default.Equals(baseParameters, __cp_R3pv7t4YEDcMNo3ENKwGCp) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>>.Default.Equals(loadedDelay, __p_UfCzBvIIK1nMp2tYcddJy9) && System.Collections.Generic.EqualityComparer<_LorroZa4MRSMCreatorM1_5_5_.Main.parametercreator_PQkHScgn6U7PYsmem8YWLW>.Default.Equals(parameterCreator, __p_E1v9czDtBJtPevrs8v2X8K) && creating == __slot_H9wdB1pfvDSLgnC4rZRpYo && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<int>>.Default.Equals(newGlobalSaved, globalsaved) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.Tuple<int, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>, VL.Lib.Collections.Spread<VL.Lib.Mathematics.TweenerTransition>>>>>.Default.Equals(savedInputOptions, __pin_group_Input_In_LFzzrrQ1J9jL9wCPMEiHxk) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<System.Tuple<int, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>, VL.Lib.Collections.Spread<VL.Lib.Mathematics.TweenerTransition>>>>.Default.Equals(newSavedInput, SavedInput) && newEditModeOn == EditModeOn && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.System.Application.PID_Ez4hJCUcRAhMcvbODDpIMg>.Default.Equals(pidNode, __p_GQAWxP25tXELvFxS3BmWL9) && newInVolume == InVolume && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<bool>>.Default.Equals(newMidiBangs, MidiBangs) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<float>>.Default.Equals(newMidiControllerInputs, MidiControllersinputs) && newSelectedFilter == SelectedFilter && newDriverValue == DriverValue && newBpm == BPM && newAudioSource == AudioSourcesel && newMidiDevice == MidiDevice && !(newOscAddress != OSCaddress) && System.Collections.Generic.EqualityComparer<System.Tuple<int, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>, VL.Lib.Collections.Spread<VL.Lib.Mathematics.TweenerTransition>>>.Default.Equals(newParametersOut, Parameters_out) && newResetLfo == ResetLfo && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<float>>.Default.Equals(newSelectedFft, SelectedFFT) && newStereoMeterOut == StereoMeterOut && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<float>>.Default.Equals(newMultiMeters, MultiMeters) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<string>>.Default.Equals(newDriversList, DriversList) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<bool>>.Default.Equals(newIsDriverAsio, IsDriverAsio) && newOpenInputChannels == Open_Input_Channels && System.Collections.Generic.EqualityComparer<_LorroZa4MRSMCreatorM1_5_5_.Main.ReactivebangProcessor_CdC0fXB9RABQBa9L6bj5tD>.Default.Equals(bangProcessor, __p_QsPHlX7cR24QDW2Rw1oh9z) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<float>>.Default.Equals(newBangsOut, BangsOut) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<float>>.Default.Equals(newAdsrOut, AdsrOut) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<float>>.Default.Equals(newTransitionTime, TransitionTime) && newLfoClock == LFOclock && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<int>>.Default.Equals(newPatternPosition, Paternposition) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<int>>.Default.Equals(newMultiInputSelected, MultinInputSelected) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<float>>.Default.Equals(newMultiInputMeters, MultiInputMeters) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.System.ProcessPriority_Om29IyNNEW3QBPyy2uEaA4>.Default.Equals(processPriority, __p_AgxVDp3OsGGNQG3Y9WFG4j))
                 {
                     instance = result;
                 }
@@ -438,11 +438,11 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.__auto
                     instance.__p_KkkN3lPhCbuMs98cVbEYuh = midiManager;
                     instance.__p_U3RXhFevqEmMBG9BeAd7ge = patternDelay;
                     instance.__p_EbwOm9I2Oq0OyEtkSDW3OM = onOpen;
-                    instance.__p_FPFkCArk4V8NCh9J84p9ac = loadingDelay;
+                    instance.__p_FPFkCArk4V8NCh9J84p9ac = creatingDelay;
                     instance.__p_LeJXeAV6u18NrhfZB8q3ef = savePathDelay;
                     instance.__p_JqINAXDAUNFOFecR95CPyH = globalUI;
-                    instance.__p_STEOYTAiB4pQT2IPLn7akv = loadingFlipFlop;
-                    instance.__p_JGRMkpUS9TlMhcnaEr7Kob = loadRequestDelay;
+                    instance.__p_STEOYTAiB4pQT2IPLn7akv = creatingFlipFlop;
+                    instance.__p_JGRMkpUS9TlMhcnaEr7Kob = createRequestDelay;
                     instance.__p_PnfHGt0NaTMLIXqksPnqRt = fileNameChanged;
                     instance.__pin_group_Input_In_VgvPHUlymZoLgwANVGJMba = loadTriggers;
                     instance.__pin_group_Input_In_MfvjeMjnUjAPVRexLKgaL8 = fileNames;
@@ -461,7 +461,7 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.__auto
                     instance.__cp_R3pv7t4YEDcMNo3ENKwGCp = baseParameters;
                     instance.__p_UfCzBvIIK1nMp2tYcddJy9 = loadedDelay;
                     instance.__p_E1v9czDtBJtPevrs8v2X8K = parameterCreator;
-                    instance.__slot_H9wdB1pfvDSLgnC4rZRpYo = loading;
+                    instance.__slot_H9wdB1pfvDSLgnC4rZRpYo = creating;
                     instance.globalsaved = newGlobalSaved;
                     instance.__pin_group_Input_In_LFzzrrQ1J9jL9wCPMEiHxk = savedInputOptions;
                     instance.SavedInput = newSavedInput;
@@ -512,11 +512,11 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.__auto
                 __p_KkkN3lPhCbuMs98cVbEYuh = midiManager;
                 __p_U3RXhFevqEmMBG9BeAd7ge = patternDelay;
                 __p_EbwOm9I2Oq0OyEtkSDW3OM = onOpen;
-                __p_FPFkCArk4V8NCh9J84p9ac = loadingDelay;
+                __p_FPFkCArk4V8NCh9J84p9ac = creatingDelay;
                 __p_LeJXeAV6u18NrhfZB8q3ef = savePathDelay;
                 __p_JqINAXDAUNFOFecR95CPyH = globalUI;
-                __p_STEOYTAiB4pQT2IPLn7akv = loadingFlipFlop;
-                __p_JGRMkpUS9TlMhcnaEr7Kob = loadRequestDelay;
+                __p_STEOYTAiB4pQT2IPLn7akv = creatingFlipFlop;
+                __p_JGRMkpUS9TlMhcnaEr7Kob = createRequestDelay;
                 __p_PnfHGt0NaTMLIXqksPnqRt = fileNameChanged;
                 __pin_group_Input_In_VgvPHUlymZoLgwANVGJMba = loadTriggers;
                 __pin_group_Input_In_MfvjeMjnUjAPVRexLKgaL8 = fileNames;
@@ -535,7 +535,7 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.__auto
                 __cp_R3pv7t4YEDcMNo3ENKwGCp = baseParameters;
                 __p_UfCzBvIIK1nMp2tYcddJy9 = loadedDelay;
                 __p_E1v9czDtBJtPevrs8v2X8K = parameterCreator;
-                __slot_H9wdB1pfvDSLgnC4rZRpYo = loading;
+                __slot_H9wdB1pfvDSLgnC4rZRpYo = creating;
                 globalsaved = newGlobalSaved;
                 __pin_group_Input_In_LFzzrrQ1J9jL9wCPMEiHxk = savedInputOptions;
                 SavedInput = newSavedInput;
