@@ -377,9 +377,9 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.__auto
             // frame.
             createRequestDelay = createRequestDelay.SetValue(createRequested);
             defaultParameter = __v_PfAvq9JDnUCNCNOCphDK9G;
-            // The selection uses the filter index read at the start of the frame. An empty loaded
-            // list yields the default parameter tuple.
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<System.Tuple<int, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>, VL.Lib.Collections.Spread<VL.Lib.Mathematics.TweenerTransition>>>(loadedParameters, defaultParameter, selectedFilterForSlice, out selectedParameter);
+            // The selection uses the filter index read at the start of the frame. Before a project
+            // is loaded the loaded list is empty, and the base parameters stand in for it.
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<System.Tuple<int, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>, VL.Lib.Collections.Spread<VL.Lib.Mathematics.TweenerTransition>>>(parametersOrDefault, defaultParameter, selectedFilterForSlice, out selectedParameter);
             selectedParameterDelay = selectedParameterDelay.SetValue(selectedParameter);
             defaultPattern = 0;
             // An empty pattern-position spread yields 0. The result reaches the edit UI one frame
