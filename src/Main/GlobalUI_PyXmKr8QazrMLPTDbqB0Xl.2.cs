@@ -187,6 +187,14 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
             var pathDialog = __p_AfpzGYBqnQNO21JeIUAFQI;
             pathDialog = pathDialog.SetBaseDirectory(ProjectsFolder_In);
             pathDialog = pathDialog.GetValue(out VL.Lib.IO.Path pickedProject);
+            // Until a project is picked the path names the projects folder itself, so that a new
+            // project is created there.
+            _CoreLibBasics_.IO.Path._Operations_.ToString(pickedProject, out string pickedText);
+            if (pickedText == "")
+            {
+                _CoreLibBasics_.IO.Path._Operations_.ToString(ProjectsFolder_In, out string projectsFolderText);
+                _CoreLibBasics_.IO._Operations_.ToPath(projectsFolderText + "\\", out pickedProject);
+            }
             // Node: Switch (Path). While a project is being created (Creating_In = 1) the file the
             // app has just written is taken instead of the picked one.
             var projectChoicesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Lib.IO.Path>(__pin_group_Input_In_PaqT7CB8er7Px3Fkmq7I1f, 2);
