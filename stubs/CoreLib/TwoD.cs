@@ -53,7 +53,7 @@ namespace _CoreLibBasics_._2D.Rectangle
         /// </summary>
         public static void Rectangle_Join(Vector2 position, Vector2 size, RectangleAnchor anchor, out RectangleF output)
         {
-            var offset = AnchorOffset(anchor) * size;
+            var offset = Anchors.Fraction(anchor) * size;
             output = new RectangleF(position.X - offset.X, position.Y - offset.Y, size.X, size.Y);
         }
 
@@ -61,24 +61,7 @@ namespace _CoreLibBasics_._2D.Rectangle
         public static void Split(RectangleF input, RectangleAnchor anchor, out Vector2 position, out Vector2 size)
         {
             size = new Vector2(input.Width, input.Height);
-            position = new Vector2(input.X, input.Y) + AnchorOffset(anchor) * size;
-        }
-
-        /// <summary>Where the anchor sits inside the rectangle, as a fraction of the size from the top left corner.</summary>
-        static Vector2 AnchorOffset(RectangleAnchor anchor)
-        {
-            switch (anchor)
-            {
-                case RectangleAnchor.TopLeft: return new Vector2(0, 0);
-                case RectangleAnchor.TopCenter: return new Vector2(0.5f, 0);
-                case RectangleAnchor.TopRight: return new Vector2(1, 0);
-                case RectangleAnchor.CenterLeft: return new Vector2(0, 0.5f);
-                case RectangleAnchor.CenterRight: return new Vector2(1, 0.5f);
-                case RectangleAnchor.BottomLeft: return new Vector2(0, 1);
-                case RectangleAnchor.BottomCenter: return new Vector2(0.5f, 1);
-                case RectangleAnchor.BottomRight: return new Vector2(1, 1);
-                default: return new Vector2(0.5f, 0.5f);
-            }
+            position = new Vector2(input.X, input.Y) + Anchors.Fraction(anchor) * size;
         }
     }
 }

@@ -149,30 +149,13 @@ namespace ElementaRuntime
         internal static RectangleF Place(Vector2 position, Vector2 size, RectangleAnchor anchor)
         {
             float w = Math.Abs(size.X), h = Math.Abs(size.Y);
-            var f = Fraction(anchor);
+            var f = Anchors.Fraction(anchor);
             return new RectangleF(position.X - f.X * w, position.Y - f.Y * h, w, h);
-        }
-
-        /// <summary>Where the anchor point sits in a rectangle, as a fraction of its size.</summary>
-        internal static Vector2 Fraction(RectangleAnchor anchor)
-        {
-            switch (anchor)
-            {
-                case RectangleAnchor.TopLeft: return new Vector2(0, 0);
-                case RectangleAnchor.TopCenter: return new Vector2(0.5f, 0);
-                case RectangleAnchor.TopRight: return new Vector2(1, 0);
-                case RectangleAnchor.CenterLeft: return new Vector2(0, 0.5f);
-                case RectangleAnchor.CenterRight: return new Vector2(1, 0.5f);
-                case RectangleAnchor.BottomLeft: return new Vector2(0, 1);
-                case RectangleAnchor.BottomCenter: return new Vector2(0.5f, 1);
-                case RectangleAnchor.BottomRight: return new Vector2(1, 1);
-                default: return new Vector2(0.5f, 0.5f);
-            }
         }
 
         internal static Vector2 AnchorPoint(RectangleF rect, RectangleAnchor anchor)
         {
-            var f = Fraction(anchor);
+            var f = Anchors.Fraction(anchor);
             return new Vector2(rect.X + f.X * rect.Width, rect.Y + f.Y * rect.Height);
         }
 

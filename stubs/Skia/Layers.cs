@@ -18,26 +18,9 @@ namespace VL.Skia
         /// <summary>The rectangle whose <paramref name="anchor"/> point lies at <paramref name="position"/> (y grows downwards).</summary>
         public static SKRect Place(Vector2 position, Vector2 size, RectangleAnchor anchor)
         {
-            var (fx, fy) = Fractions(anchor);
-            float left = position.X - fx * size.X, top = position.Y - fy * size.Y;
+            var f = Anchors.Fraction(anchor);
+            float left = position.X - f.X * size.X, top = position.Y - f.Y * size.Y;
             return new SKRect(left, top, left + size.X, top + size.Y).Standardized;
-        }
-
-        /// <summary>Where the anchor lies within a rectangle, as fractions of its width and height from the top left.</summary>
-        public static (float, float) Fractions(RectangleAnchor anchor)
-        {
-            switch (anchor)
-            {
-                case RectangleAnchor.TopLeft: return (0f, 0f);
-                case RectangleAnchor.TopCenter: return (0.5f, 0f);
-                case RectangleAnchor.TopRight: return (1f, 0f);
-                case RectangleAnchor.CenterLeft: return (0f, 0.5f);
-                case RectangleAnchor.CenterRight: return (1f, 0.5f);
-                case RectangleAnchor.BottomLeft: return (0f, 1f);
-                case RectangleAnchor.BottomCenter: return (0.5f, 1f);
-                case RectangleAnchor.BottomRight: return (1f, 1f);
-                default: return (0.5f, 0.5f);
-            }
         }
     }
 
@@ -286,7 +269,8 @@ namespace _VL_Skia_.Graphics.Skia.Layers.Text
             if (!enabled || paint == null || string.IsNullOrEmpty(text))
                 return;
             var box = LayerMath.Place(position, size, anchor);
-            var (fx, fy) = LayerMath.Fractions(anchor);
+            var f = Anchors.Fraction(anchor);
+            float fx = f.X, fy = f.Y;
             var metrics = paint.FontMetrics;
             float lineHeight = paint.FontSpacing;
             float blockHeight = lineHeight * lines.Length;

@@ -18,6 +18,26 @@ namespace VL.Lib.Mathematics
         BottomRight,
     }
 
+    /// <summary>Where an anchor lies within a rectangle, as fractions of its width and height from the top left corner.</summary>
+    internal static class Anchors
+    {
+        internal static Stride.Core.Mathematics.Vector2 Fraction(RectangleAnchor anchor)
+        {
+            switch (anchor)
+            {
+                case RectangleAnchor.TopLeft: return new Stride.Core.Mathematics.Vector2(0, 0);
+                case RectangleAnchor.TopCenter: return new Stride.Core.Mathematics.Vector2(0.5f, 0);
+                case RectangleAnchor.TopRight: return new Stride.Core.Mathematics.Vector2(1, 0);
+                case RectangleAnchor.CenterLeft: return new Stride.Core.Mathematics.Vector2(0, 0.5f);
+                case RectangleAnchor.CenterRight: return new Stride.Core.Mathematics.Vector2(1, 0.5f);
+                case RectangleAnchor.BottomLeft: return new Stride.Core.Mathematics.Vector2(0, 1);
+                case RectangleAnchor.BottomCenter: return new Stride.Core.Mathematics.Vector2(0.5f, 1);
+                case RectangleAnchor.BottomRight: return new Stride.Core.Mathematics.Vector2(1, 1);
+                default: return new Stride.Core.Mathematics.Vector2(0.5f, 0.5f);
+            }
+        }
+    }
+
     public enum SizeMode
     {
         Size,
