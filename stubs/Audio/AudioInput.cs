@@ -41,7 +41,8 @@ namespace VL.Audio
 
     /// <summary>
     /// An open input: plays the WAV file in a loop, at the speed of the clock. Without a readable file it is
-    /// silent stereo at 44.1 kHz. The file's channels are the input channels.
+    /// silent stereo at 44.1 kHz. The file's channels are the input channels. It reads PCM of 8, 16, 24
+    /// or 32 bits and IEEE float, in the plain or the extensible layout.
     /// </summary>
     public sealed class AudioInput : IDisposable
     {
@@ -67,7 +68,13 @@ namespace VL.Audio
             try
             {
                 reader = new WaveFileReader(path);
-                samples = reader.ToSampleProvider();
+                // An extensible WAV (more than two channels or more than 16 bits) is read under the plain format of the same layout:
+                // its sub-format's code (1 PCM, 3 IEEE float) starts 6 bytes into the extra data.
+                var format = reader.WaveFormat;
+                var subFormat = format.Encoding == WaveFormatEncoding.Extensible ? BitConverter.ToInt32(((WaveFormatExtraData)format).ExtraData, 6) : 0;
+                var plain = subFormat == 1 ? new WaveFormat(format.SampleRate, format.BitsPerSample, format.Channels)
+                    : subFormat == 3 ? WaveFormat.CreateIeeeFloatWaveFormat(format.SampleRate, format.Channels) : null;
+                samples = (plain != null ? new RawSourceWaveStream(reader, plain) : (IWaveProvider)reader).ToSampleProvider();
                 frameCount = reader.Length / reader.WaveFormat.BlockAlign;
                 if (frameCount == 0)
                     throw new InvalidDataException("the file holds no samples");
