@@ -247,52 +247,14 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
             var range1 = __p_OjDCyU8wpu5MJCkPHJRVun;
             range1 = range1.Update(0, cueCount, out VL.Lib.Collections.Spread<int> indices1);
             if (Enabled_In)
-            {
-                foreach (var index in indices1)
-                {
-                    _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(Bangs_In, 0f, index, out float bang);
-                    _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(Impulses_In, 0f, index, out float impulse);
-                    _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(TransitionTime_In, 0f, index, out float transition);
-                    var bangMessage = _VL_IO_OSC_.IO.OSC.SerializationContext_C.CreateDefault();
-                    _VL_IO_OSC_.IO.OSC._Operations_.ArgsToData(bangMessage, index, out bangMessage);
-                    _VL_IO_OSC_.IO.OSC._Operations_.ArgsToData(bangMessage, bang, out bangMessage);
-                    client1 = client1.Send(server1, port1, __slot_NXO1kBsgsKSPQ7NkFn43Ck, bangMessage);
-                    var adsrMessage = _VL_IO_OSC_.IO.OSC.SerializationContext_C.CreateDefault();
-                    _VL_IO_OSC_.IO.OSC._Operations_.ArgsToData(adsrMessage, index, out adsrMessage);
-                    _VL_IO_OSC_.IO.OSC._Operations_.ArgsToData(adsrMessage, impulse, out adsrMessage);
-                    client1 = client1.Send(server1, port1, __slot_DIBBWVKTYCIOqMOOWVgV2Z, adsrMessage);
-                    var timeMessage = _VL_IO_OSC_.IO.OSC.SerializationContext_C.CreateDefault();
-                    _VL_IO_OSC_.IO.OSC._Operations_.ArgsToData(timeMessage, index, out timeMessage);
-                    _VL_IO_OSC_.IO.OSC._Operations_.ArgsToData(timeMessage, transition, out timeMessage);
-                    client1 = client1.Send(server1, port1, __slot_G7orOv83RQANYxKrvNqAvu, timeMessage);
-                }
-            }
+                client1 = __SendCues__(client1, server1, port1, indices1, Bangs_In, Impulses_In, TransitionTime_In, __slot_NXO1kBsgsKSPQ7NkFn43Ck, __slot_DIBBWVKTYCIOqMOOWVgV2Z, __slot_G7orOv83RQANYxKrvNqAvu);
             
             // The second client repeats the same three messages on its own port and addresses.
             var client2 = __p_EkG9ZYeJkBfPL7nlwvqefU;
             var range2 = __p_PBAKPAL6U7NLO8LuOz7zY9;
             range2 = range2.Update(0, cueCount, out VL.Lib.Collections.Spread<int> indices2);
             if (Enabled_In)
-            {
-                foreach (var index in indices2)
-                {
-                    _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(Bangs_In, 0f, index, out float bang);
-                    _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(Impulses_In, 0f, index, out float impulse);
-                    _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(TransitionTime_In, 0f, index, out float transition);
-                    var bangMessage = _VL_IO_OSC_.IO.OSC.SerializationContext_C.CreateDefault();
-                    _VL_IO_OSC_.IO.OSC._Operations_.ArgsToData(bangMessage, index, out bangMessage);
-                    _VL_IO_OSC_.IO.OSC._Operations_.ArgsToData(bangMessage, bang, out bangMessage);
-                    client2 = client2.Send(server2, port2, __slot_AG8aezCXxYqOrCmlQD4etR, bangMessage);
-                    var adsrMessage = _VL_IO_OSC_.IO.OSC.SerializationContext_C.CreateDefault();
-                    _VL_IO_OSC_.IO.OSC._Operations_.ArgsToData(adsrMessage, index, out adsrMessage);
-                    _VL_IO_OSC_.IO.OSC._Operations_.ArgsToData(adsrMessage, impulse, out adsrMessage);
-                    client2 = client2.Send(server2, port2, __slot_LF6xGjl1H9XPznt1ihsdTc, adsrMessage);
-                    var timeMessage = _VL_IO_OSC_.IO.OSC.SerializationContext_C.CreateDefault();
-                    _VL_IO_OSC_.IO.OSC._Operations_.ArgsToData(timeMessage, index, out timeMessage);
-                    _VL_IO_OSC_.IO.OSC._Operations_.ArgsToData(timeMessage, transition, out timeMessage);
-                    client2 = client2.Send(server2, port2, __slot_Ujmm1ZVqMMKONe6QcOT5oR, timeMessage);
-                }
-            }
+                client2 = __SendCues__(client2, server2, port2, indices2, Bangs_In, Impulses_In, TransitionTime_In, __slot_AG8aezCXxYqOrCmlQD4etR, __slot_LF6xGjl1H9XPznt1ihsdTc, __slot_Ujmm1ZVqMMKONe6QcOT5oR);
             
             // The inputs are kept in the fields. __WITH__ applies the immutable/mutable rule: an
             // immutable context gets a changed copy (or this, when nothing changed), a mutable one
@@ -309,6 +271,32 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
                 __p_EkG9ZYeJkBfPL7nlwvqefU: client2, 
                 __p_OjDCyU8wpu5MJCkPHJRVun: range1, 
                 __p_PBAKPAL6U7NLO8LuOz7zY9: range2);
+        }
+        
+        /// <summary>
+        /// Sends, for each cue index, three messages through one client: the index (int) with the bang, the
+        /// envelope and the transition time (float) to their three addresses.
+        /// </summary>
+        static _VL_IO_OSC_.IO.OSC.OSCClient_C __SendCues__(_VL_IO_OSC_.IO.OSC.OSCClient_C client, string server, int port, VL.Lib.Collections.Spread<int> indices, VL.Lib.Collections.Spread<float> bangs, VL.Lib.Collections.Spread<float> impulses, VL.Lib.Collections.Spread<float> transitionTimes, string bangAddress, string adsrAddress, string timeAddress)
+        {
+            foreach (var index in indices)
+            {
+                _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(bangs, 0f, index, out float bang);
+                _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(impulses, 0f, index, out float impulse);
+                _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(transitionTimes, 0f, index, out float transition);
+                client = __Send__(client, server, port, bangAddress, index, bang);
+                client = __Send__(client, server, port, adsrAddress, index, impulse);
+                client = __Send__(client, server, port, timeAddress, index, transition);
+            }
+            return client;
+        }
+        
+        static _VL_IO_OSC_.IO.OSC.OSCClient_C __Send__(_VL_IO_OSC_.IO.OSC.OSCClient_C client, string server, int port, string address, int index, float value)
+        {
+            var message = _VL_IO_OSC_.IO.OSC.SerializationContext_C.CreateDefault();
+            _VL_IO_OSC_.IO.OSC._Operations_.ArgsToData(message, index, out message);
+            _VL_IO_OSC_.IO.OSC._Operations_.ArgsToData(message, value, out message);
+            return client.Send(server, port, address, message);
         }
         
         [VL.AppServices.CompilerServices.ElementAttribute(TracingId=(127), DocumentId=("Hr22PSOYeyMOmsgBMJhCM0"), PersistentId=("FUB7K9DredpQq3quFKgGcw"), Name=("OSCClient"), IsManaged=(true), IsAutoGenerated=(true))]
