@@ -168,11 +168,11 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
       Vector2 gradient2Start = Colors_C.__slot_LP0bmtwIcTcL99hB58aafA;
       Spread<Color4> gradient2Colors = Colors_C.__slot_FG2geEeaBA4NVXEWCXAdwm;
       Vector2 gradient2End = Colors_C.__slot_AaXsV7BWQHYMjKIn1SHY0T;
-      // The white field is set from the RGBA default, not from a slot. The values read from the
-      // slots go to Color2 through Color5 in the order of the locals above.
-      this.white = _CoreLibBasics_.Color.RGBA._Operations_.CreateDefault();
-      this.Color2 = white;
-      this.Color3 = color2;
+      // The Color3 field is set from the RGBA default, not from a slot. The values read from the
+      // slots go to white, Color2, Color4 and Color5 in the order of the locals above.
+      this.white = white;
+      this.Color2 = color2;
+      this.Color3 = _CoreLibBasics_.Color.RGBA._Operations_.CreateDefault();
       this.Color4 = color4;
       this.Color5 = color5;
       // Each gradient gets its own sub-context keyed by its persistent id, so the two
