@@ -45,6 +45,9 @@ public class ProjectFileTests : IDisposable
 
         saver = saver.Update(false, projectDir, "Show", true, project, out _, out _, out _);
         Assert.True(File.Exists(Path.Combine(dir, "Show.xml")));
+        // Saving again replaces the file rather than adding a second project to it.
+        saver = saver.Update(false, projectDir, "Show", false, project, out _, out _, out _);
+        saver = saver.Update(false, projectDir, "Show", true, project, out _, out _, out _);
         // The file is read back on the frame after the save.
         saver.Update(false, projectDir, "Show", false, project, out _, out Project read, out bool wasRead);
 

@@ -292,9 +292,9 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.Main
 							xmlWriter_3E2DA7CA = new __AkmDkGbNR5nMqZbSzAydBH();
 							xmlWriter_3E2DA7CA.__p_VeV0D9EC12LOqzYjLNhQsI = _VL_Xml_.System.XML.XMLWriter_K3RuV8m5vRVMCM7TAI7w2R.Create(nc_19.CreateSubContext("Hr22PSOYeyMOmsgBMJhCM0", "VeO5D7FJ37CBpjVdLAzKhT"));
 						}
-						// This static flag is passed as the writer's append argument and is
-						// initialized to true.
-						bool append_DFBB474A = ParameterSaverLoader_MYOQR1ZfWC4NVRSM2XOGmW.__slot_SykwSsDRCKzMdAbd8pDD9S;
+						// The writer's append argument is false, so each save replaces the file
+						// and leaves a single root element.
+						bool append_DFBB474A = false;
 						VL.Core.NodeContext subNodeContext_FDBF36C;
 						subNodeContext_FDBF36C = nc_19.CreateSubContext("Hr22PSOYeyMOmsgBMJhCM0", "SPLt7f3OECCBry2x6Bt8R6");
 						System.Xml.Linq.XElement xElement0_B92D1CD;

@@ -72,21 +72,30 @@ namespace _VL_Xml_.System.XML
 
         public static XMLWriter_K3RuV8m5vRVMCM7TAI7w2R CreateDefault() => new XMLWriter_K3RuV8m5vRVMCM7TAI7w2R();
 
-        /// <summary>
-        /// When <paramref name="write"/> is true, replaces the file's content with a document holding the element, so repeated
-        /// saves leave one valid document (the caller names the pin "append" but passes true on every save). A file that
-        /// cannot be written is reported through Trace and left as it was.
-        /// </summary>
-        public XMLWriter_K3RuV8m5vRVMCM7TAI7w2R Update(global::VL.Lib.IO.Path path, Element element, bool write)
+        static readonly XmlWriterSettings AppendSettings = new XmlWriterSettings
         {
-            if (!write || element == null || string.IsNullOrEmpty(path?.Value))
+            Indent = true,
+            Encoding = new UTF8Encoding(false),
+            NewLineHandling = NewLineHandling.Entitize,
+            OmitXmlDeclaration = true,
+        };
+
+        /// <summary>
+        /// Writes the element at every call (the caller calls only on frames that save). Without <paramref name="append"/> the
+        /// element replaces the file's content as its document; with it, the element is added after what the file holds. A
+        /// file that cannot be written is reported through Trace and left as it was.
+        /// </summary>
+        public XMLWriter_K3RuV8m5vRVMCM7TAI7w2R Update(global::VL.Lib.IO.Path path, Element element, bool append)
+        {
+            if (element == null || string.IsNullOrEmpty(path?.Value))
                 return this;
             var buffer = new MemoryStream();
-            using (var writer = XmlWriter.Create(buffer, Settings))
+            using (var writer = XmlWriter.Create(buffer, append ? AppendSettings : Settings))
                 new XDocument(element).Save(writer);
             try
             {
-                File.WriteAllBytes(path.Value, buffer.ToArray());
+                using (var file = new FileStream(path.Value, append ? FileMode.Append : FileMode.Create))
+                    buffer.WriteTo(file);
             }
             catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
             {
