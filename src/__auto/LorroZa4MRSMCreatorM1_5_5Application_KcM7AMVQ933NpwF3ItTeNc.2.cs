@@ -336,17 +336,14 @@ namespace _LorroZa4MRSMCreatorM1_5_5_.__auto
                     if (!iterator.MoveNext<LorroZa4MRSMCreatorM1_5_5Application_KcM7AMVQ933NpwF3ItTeNc.__MTqKDjeqQ6QPszKXorT7Ag>(out state))
                     {
                         iterator.Add((object)(state = new LorroZa4MRSMCreatorM1_5_5Application_KcM7AMVQ933NpwF3ItTeNc.__MTqKDjeqQ6QPszKXorT7Ag()));
-                        _LorroZa4MRSMCreatorM1_5_5_.Main.baseparameers_IOWFXt1yYGMLQJDwqj3vi9 baseParameterNode = state.__p_LASyY9cfVLnOrGdy8mxECo;
-                        baseParameterNode = _LorroZa4MRSMCreatorM1_5_5_.Main.baseparameers_IOWFXt1yYGMLQJDwqj3vi9.Create(context.CreateSubContext("Hr22PSOYeyMOmsgBMJhCM0", "LASgT7bxVTfFjVxh3lvXUp"));
-                        state.__p_LASyY9cfVLnOrGdy8mxECo = baseParameterNode;
-                        System.Tuple<int, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>, VL.Lib.Collections.Spread<VL.Lib.Mathematics.TweenerTransition>> baseParameter;
-                        // The base parameter is computed once, when the state is created, and
-                        // cached in the state slot. Later frames reuse the cached value and do not
-                        // call Update again.
-                        baseParameterNode = baseParameterNode.Update(out baseParameter);
-                        state.__p_LASyY9cfVLnOrGdy8mxECo = baseParameterNode;
-                        state.__slot_N0Tox68YBZ4OdYsZw5veTM = baseParameter;
+                        state.__p_LASyY9cfVLnOrGdy8mxECo = _LorroZa4MRSMCreatorM1_5_5_.Main.baseparameers_IOWFXt1yYGMLQJDwqj3vi9.Create(context.CreateSubContext("Hr22PSOYeyMOmsgBMJhCM0", "LASgT7bxVTfFjVxh3lvXUp"));
                     }
+                    _LorroZa4MRSMCreatorM1_5_5_.Main.baseparameers_IOWFXt1yYGMLQJDwqj3vi9 baseParameterNode = state.__p_LASyY9cfVLnOrGdy8mxECo;
+                    System.Tuple<int, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>, VL.Lib.Collections.Spread<VL.Lib.Mathematics.TweenerTransition>> baseParameter;
+                    // The base parameter is computed every frame and stored in the state slot.
+                    baseParameterNode = baseParameterNode.Update(out baseParameter);
+                    state.__p_LASyY9cfVLnOrGdy8mxECo = baseParameterNode;
+                    state.__slot_N0Tox68YBZ4OdYsZw5veTM = baseParameter;
                     parameter = state.__slot_N0Tox68YBZ4OdYsZw5veTM;
                     iterator.Update((object)state);
                     baseParametersBuilder.Add(parameter);
