@@ -1,4 +1,4 @@
-// Stand-in for VL.Xml's XMLReader and XMLWriter nodes and XElement's CreateDefault: whole XML documents read from and written to files.
+// Stand-in for VL.Xml's XMLReader and XMLWriter nodes and XElement's CreateDefault: XML documents read from files, and elements written to them.
 using System;
 using System.Diagnostics;
 using System.IO;
@@ -58,7 +58,7 @@ namespace _VL_Xml_.System.XML
         }
     }
 
-    /// <summary>Writes an element as a file's whole XML document.</summary>
+    /// <summary>Writes an element to a file, as its whole XML document or after what it holds.</summary>
     public sealed class XMLWriter_K3RuV8m5vRVMCM7TAI7w2R : IDisposable
     {
         static readonly XmlWriterSettings Settings = new XmlWriterSettings
