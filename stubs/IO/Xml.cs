@@ -68,17 +68,19 @@ namespace _VL_Xml_.System.XML
             NewLineHandling = NewLineHandling.Entitize,
         };
 
+        /// <summary>The same settings without the XML declaration, for elements added after a file's content.</summary>
+        static readonly XmlWriterSettings AppendSettings = WithoutDeclaration(Settings);
+
+        static XmlWriterSettings WithoutDeclaration(XmlWriterSettings settings)
+        {
+            var copy = settings.Clone();
+            copy.OmitXmlDeclaration = true;
+            return copy;
+        }
+
         public static XMLWriter_K3RuV8m5vRVMCM7TAI7w2R Create(NodeContext context) => new XMLWriter_K3RuV8m5vRVMCM7TAI7w2R();
 
         public static XMLWriter_K3RuV8m5vRVMCM7TAI7w2R CreateDefault() => new XMLWriter_K3RuV8m5vRVMCM7TAI7w2R();
-
-        static readonly XmlWriterSettings AppendSettings = new XmlWriterSettings
-        {
-            Indent = true,
-            Encoding = new UTF8Encoding(false),
-            NewLineHandling = NewLineHandling.Entitize,
-            OmitXmlDeclaration = true,
-        };
 
         /// <summary>
         /// Writes the element at every call (the caller calls only on frames that save). Without <paramref name="append"/> the
