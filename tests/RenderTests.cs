@@ -36,6 +36,13 @@ public class RenderTests
                 // The wide panel below runs its gradient from light at its top edge to dark.
                 Assert.True(bitmap.GetPixel(750, 66).Green > bitmap.GetPixel(750, 200).Green + 40);
             }
+            // The spectrum rectangle is centred on the position it is given, at the size it is given.
+            _LorroZa4MRSMCreatorM1_5_5_.Main.Design.Spectrorectangle._Operations_.CreateSpectrorectangle(new Vector2(2, 1), new Vector2(1, 1), out var rectangle);
+            using (var bitmap = Render(rectangle, 300, 200))
+            {
+                Assert.NotEqual(SKColors.Black, bitmap.GetPixel(200, 100));
+                Assert.Equal(SKColors.Black, bitmap.GetPixel(50, 100));
+            }
         }
     }
 }
